@@ -1,0 +1,257 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+namespace DAL
+{
+    /// <summary>
+    /// Beschreibung für DALErgebnis.
+    /// eintrag
+    ///		AktuellAnzahlSchuss
+    ///		DisziplinID
+    ///		RingeSerie
+    ///		RingeSerieZehntel
+    ///		ScheibenTyp
+    ///		SchuetzeID
+    /// </summary>
+    public class DALErgebnis : IDAL.IDALErgebnis
+    {
+        //attribute
+        private readonly string sTabelle = "Ergebnis";
+        private string databaseName = "";
+        private OleDbConnection connect;
+
+        //eigenschaften
+        public string DatabaseName
+        {
+            get { return databaseName; }
+            set { databaseName = value; }
+        }
+        //Konstruktoren 
+        public DALErgebnis(string sDatabase)
+        {
+            databaseName = sDatabase;
+        }
+
+        public DALErgebnis()
+        {
+            databaseName = Common.ProgramSettings.Instance.ProgramKey("Einschuss");
+        }
+
+
+        #region IDALErgebnis Member
+
+        public void Add(IEntity.IEntityErgebnis o)
+        {
+            UpdateNonQuery(BuildAddString(o));
+            LesenNachAddNew(o);
+        }
+
+        public void Delete(IEntity.IEntityErgebnis o)
+        {
+            UpdateNonQuery(BuildDeleteString(o));
+        }
+
+        public void Update(IEntity.IEntityErgebnis o)
+        {
+            UpdateNonQuery(BuildUpdateString(o));
+            LesenNachAddNew(o);
+        }
+
+        public void DeleteAll()
+        {
+            UpdateNonQuery("Delete from " + sTabelle);
+        }
+
+        public DataSet GetListe(string sWhere, string sOrder)
+        {
+            //daten lesen
+            //Daten holen
+            DataSet ds = null;
+            OpenConnection();
+            //select aufbauen
+            string sSQL = "Select * from " + sTabelle;
+
+            if (sWhere.Trim() != string.Empty)
+            {
+                sSQL = sSQL + " WHERE " + sWhere;
+            }
+
+            if (sOrder.Trim() != string.Empty)
+            {
+                sSQL = sSQL + " ORDER BY " + sOrder;
+            }
+
+            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSQL, connect);
+
+            ds = new DataSet();
+            daktuell.Fill(ds, sTabelle);
+
+
+            CloseConnection();
+
+            return ds;
+        }
+
+        public DataSet GetListe(string sSQL)
+        {
+            //daten lesen
+            //Daten holen
+            DataSet ds = null;
+            OpenConnection();
+            if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
+
+            //select aufbauen
+            string sSelect = sSQL;
+            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSelect, connect);
+
+            ds = new DataSet();
+            daktuell.Fill(ds, sTabelle);
+
+
+            CloseConnection();
+
+            return ds;
+        }
+
+        public DataSet GetGroupFeld(string sDatenFeld)
+        {
+            //daten lesen
+            //Daten holen
+            DataSet ds = null;
+            OpenConnection();
+            //select aufbauen
+            string sSQL = "SELECT DISTINCT " + sDatenFeld  + " FROM " + sTabelle;
+            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSQL, connect);
+
+            ds = new DataSet();
+            daktuell.Fill(ds, sTabelle);
+
+            CloseConnection();
+
+            return ds;
+        }
+
+        public DataSet GetGroupFeldMitID(string sDatenFeld)
+        {
+            //daten lesen
+            //Daten holen
+            DataSet ds = null;
+            OpenConnection();
+            //select aufbauen
+            string sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSQL, connect);
+
+            ds = new DataSet();
+            daktuell.Fill(ds, sTabelle);
+
+            CloseConnection();
+
+            return ds;
+        }
+        #endregion
+
+
+        //methoden
+        private void OpenConnection()
+        {
+            connect = new OleDbConnection(Common.ProgramSettings.ConnectionString(databaseName));
+            connect.Open();
+        }
+
+        private void CloseConnection()
+        {
+            connect.Close();
+        }
+
+        private void UpdateNonQuery(string sUpdate)
+        {
+            OpenConnection();
+            OleDbCommand cmdAdd;
+
+            cmdAdd = new OleDbCommand(sUpdate, connect);
+            cmdAdd.ExecuteNonQuery();
+
+            CloseConnection();
+        }
+
+        private string BuildAddString(IEntity.IEntityErgebnis o)
+        {
+            string sSQL;
+            string s1, s2;
+            const string scomma = ", ";
+
+            sSQL = "Insert into " + sTabelle;
+
+            s1 = " (";
+            s1 += "AenderungUser" + scomma;
+            s1 += "AenderungVersion" + scomma;
+            s1 += "AenderungZeitpunkt" + scomma;
+            s1 += "AktuellAnzahlSchuss" + scomma;
+            s1 += "DisziplinID" + scomma;
+            s1 += "RingeSerie" + scomma;
+            s1 += "RingeSerieZehntel" + scomma;
+            s1 += "RowGUID" + scomma;
+            s1 += "ScheibenTyp" + scomma;
+            s1 += "SchuetzeID" + scomma;
+            s1 += "SpeicherTag";
+            s1 += " )";
+
+            s2 = " VALUES (";
+            s2 += Common.DBUtils.MakeSQLString(o.AenderungUser) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.AenderungVersion) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.AktuellAnzahlSchuss) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.DisziplinID) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.RingeSerie) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.RingeSerieZehntel) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.RowGUID) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.ScheibenTyp) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.SchuetzeID) + scomma;
+            s2 += Common.DBUtils.MakeSQLString(o.SpeicherTag);
+            s2 += " )";
+
+            return sSQL + s1 + s2;
+        }
+
+        private string BuildUpdateString(IEntity.IEntityErgebnis o)
+        {
+            string sSQL;
+            const string scomma = ", ";
+
+            sSQL = "UPDATE " + sTabelle + " SET ";
+            sSQL = sSQL + "AenderungUser = " + Common.DBUtils.MakeSQLString(o.AenderungUser) + scomma;
+            sSQL = sSQL + "AenderungVersion = " + Common.DBUtils.MakeSQLString(o.AenderungVersion) + scomma;
+            sSQL = sSQL + "AenderungZeitpunkt = " + Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + scomma;
+            sSQL = sSQL + "AktuellAnzahlSchuss = " + Common.DBUtils.MakeSQLString(o.AktuellAnzahlSchuss) + scomma;
+            sSQL = sSQL + "DisziplinID = " + Common.DBUtils.MakeSQLString(o.DisziplinID) + scomma;
+            sSQL = sSQL + "RingeSerie = " + Common.DBUtils.MakeSQLString(o.RingeSerie) + scomma;
+            sSQL = sSQL + "RingeSerieZehntel = " + Common.DBUtils.MakeSQLString(o.RingeSerieZehntel) + scomma;
+            sSQL = sSQL + "RowGUID = " + Common.DBUtils.MakeSQLString(o.RowGUID) + scomma;
+            sSQL = sSQL + "ScheibenTyp = " + Common.DBUtils.MakeSQLString(o.ScheibenTyp) + scomma;
+            sSQL = sSQL + "SchuetzeID = " + Common.DBUtils.MakeSQLString(o.SchuetzeID) + scomma;
+            sSQL = sSQL + "SpeicherTag = " + Common.DBUtils.MakeSQLString(o.SpeicherTag);
+            sSQL = sSQL + " WHERE ID = " + o.ID;
+
+            return sSQL;
+
+        }
+
+        private string BuildDeleteString(IEntity.IEntityErgebnis o)
+        {
+            string sSQL = "";
+
+            if (o.ID > 0)
+            {
+                sSQL = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
+            }
+            return sSQL;
+        }
+
+        private void LesenNachAddNew(IEntity.IEntityErgebnis o)
+        {
+        }
+
+
+    }
+}

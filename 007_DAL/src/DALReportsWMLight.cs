@@ -1,0 +1,240 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+using IEntity;
+using IDAL;
+using Common;
+
+namespace DAL
+{
+  	public class DALReportsWMLight : IDALReportsWMLight
+  {
+    private readonly string sTabelle = "ReportsWMLight";
+    private OleDbConnection connect = null;
+    private string databaseName = "";
+
+    public DALReportsWMLight(string sDatabase)
+    {
+        databaseName = sDatabase;
+    }
+
+    public DALReportsWMLight()
+    {
+        databaseName = ProgramSettings.Instance.ProgramKey("AwListenReports");
+    }
+
+    #region IDAL Member
+
+    public void Add(IEntityReportsWMLight o)
+    {
+      UpdateNonQuery(BuildAddString(o));
+      LesenNachAddNew(o);
+    }
+
+    public void Delete(IEntityReportsWMLight o)
+    {
+      UpdateNonQuery(BuildDeleteString(o));
+    }
+
+    public void Update(IEntityReportsWMLight o)
+    {
+      UpdateNonQuery(BuildUpdateString(o));
+      LesenNachAddNew(o);
+    }
+
+    public void DeleteAll()
+    {
+      UpdateNonQuery("Delete from " + sTabelle);
+    }
+
+    public string DatabaseName
+    {
+        get
+        {
+            return databaseName;
+        }
+        set
+        {
+            databaseName = value;
+        }
+    }
+
+    public DataSet GetListe(string sWhere, string sOrder)
+    {
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "Select * from " + sTabelle;
+
+      if (sWhere.Trim() != String.Empty)
+          sSQL = sSQL + " WHERE " + sWhere;
+
+      if (sOrder.Trim() != String.Empty)
+          sSQL = sSQL + " ORDER BY " + sOrder;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    public DataSet GetListe(string sSQL)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      if(String.IsNullOrEmpty(sSQL))
+        sSQL = "SELECT * FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+
+    public DataSet GetGroupFeld(string sDatenFeld)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    public DataSet GetGroupFeldMitID(string sDatenFeld)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    #endregion
+
+    private void OpenConnection()
+    {
+        connect = new OleDbConnection(ProgramSettings.ConnectionString(databaseName));
+        connect.Open();
+    }
+
+    private void CloseConnection()
+    {
+        connect.Close();
+    }
+
+    private void UpdateNonQuery(string sUpdate)
+    {
+      OpenConnection();
+
+      OleDbCommand c = new OleDbCommand(sUpdate, connect);
+      c.ExecuteNonQuery();
+
+      CloseConnection();   
+    }
+
+    private string BuildAddString(IEntityReportsWMLight o)
+    {
+      string sAnd = ", ";
+
+      string sInsert = "Insert into " + sTabelle;
+
+      string sKlammer = " (";
+      sKlammer = sKlammer + "AenderungUser" + sAnd;
+      sKlammer = sKlammer + "AenderungVersion" + sAnd;
+      sKlammer = sKlammer + "AenderungZeitpunkt" + sAnd;
+      sKlammer = sKlammer + "Aktiv" + sAnd;
+      sKlammer = sKlammer + "Auswertungsart" + sAnd;
+      sKlammer = sKlammer + "Auswertungsgruppe" + sAnd;
+      sKlammer = sKlammer + "Bezeichnung" + sAnd;
+      sKlammer = sKlammer + "Hinweistext" + sAnd;
+      sKlammer = sKlammer + "ReportID" + sAnd;
+      sKlammer = sKlammer + "RowGUID" + sAnd;
+      sKlammer = sKlammer + "Titel";
+      sKlammer = sKlammer + " )";
+
+      string sValue = " VALUES (";
+
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Aktiv) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsart) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.ReportID) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Titel);
+      sValue = sValue + " )";
+
+      return sInsert + sKlammer + sValue;
+    }
+
+    private string BuildUpdateString(IEntityReportsWMLight o)
+    {
+      string sAnd = ", ";
+
+      string sUpdate = "UPDATE " + sTabelle + " SET ";
+
+      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
+      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
+      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
+      sUpdate = sUpdate + "Aktiv = " + DBUtils.MakeSQLString(o.Aktiv) + sAnd;
+      sUpdate = sUpdate + "Auswertungsart = " + DBUtils.MakeSQLString(o.Auswertungsart) + sAnd;
+      sUpdate = sUpdate + "Auswertungsgruppe = " + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sAnd;
+      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
+      sUpdate = sUpdate + "Hinweistext = " + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
+      sUpdate = sUpdate + "ReportID = " + DBUtils.MakeSQLString(o.ReportID) + sAnd;
+      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
+      sUpdate = sUpdate + "Titel = " + DBUtils.MakeSQLString(o.Titel);
+
+      sUpdate = sUpdate + " WHERE ID = " + o.ID;
+
+      return sUpdate;
+    }
+
+    private string BuildDeleteString(IEntityReportsWMLight o)
+    {
+      string sDelete = "";
+
+      if (o.ID > 0)
+        sDelete = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
+
+      return sDelete;
+    }
+
+    private void LesenNachAddNew(IEntityReportsWMLight o)
+    {
+    }
+  }
+}

@@ -1,0 +1,228 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+using IEntity;
+using IDAL;
+using Common;
+
+namespace DAL
+{
+	public class DALWettkampf : IDALWettkampf
+	{
+    private readonly string sTabelle = "Wettkampf";
+    private OleDbConnection connect = null;
+    private string databaseName = "";
+
+    public DALWettkampf(string sDatabase)
+    {
+        databaseName = sDatabase;
+    }
+
+    public DALWettkampf()
+    {
+        databaseName = ProgramSettings.Instance.ProgramKey("Einschuss");
+    }
+
+    #region IDAL Member
+
+    public void Add(IEntityWettkampf o)
+    {
+      UpdateNonQuery(BuildAddString(o));
+      LesenNachAddNew(o);
+    }
+
+    public void Delete(IEntityWettkampf o)
+    {
+      UpdateNonQuery(BuildDeleteString(o));
+    }
+
+    public void Update(IEntityWettkampf o)
+    {
+      UpdateNonQuery(BuildUpdateString(o));
+      LesenNachAddNew(o);
+    }
+
+    public void DeleteAll()
+    {
+      UpdateNonQuery("Delete from " + sTabelle);
+    }
+
+    public string DatabaseName
+    {
+        get
+        {
+            return databaseName;
+        }
+        set
+        {
+            databaseName = value;
+        }
+    }
+
+    public DataSet GetListe(string sWhere, string sOrder)
+    {
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "Select * from " + sTabelle;
+
+      if (sWhere.Trim() != String.Empty)
+          sSQL = sSQL + " WHERE " + sWhere;
+
+      if (sOrder.Trim() != String.Empty)
+          sSQL = sSQL + " ORDER BY " + sOrder;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    public DataSet GetListe(string sSQL)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      if(String.IsNullOrEmpty(sSQL))
+        sSQL = "SELECT * FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+
+    public DataSet GetGroupFeld(string sDatenFeld)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    public DataSet GetGroupFeldMitID(string sDatenFeld)
+    {
+
+      DataSet ds = null;
+
+      OpenConnection();
+
+      string sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+
+      OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+      ds = new DataSet();
+      da.Fill(ds, sTabelle);
+
+      CloseConnection();
+
+      return ds;
+    }
+
+    #endregion
+
+    private void OpenConnection()
+    {
+        connect = new OleDbConnection(ProgramSettings.ConnectionString(databaseName));
+        connect.Open();
+    }
+
+    private void CloseConnection()
+    {
+        connect.Close();
+    }
+
+    private void UpdateNonQuery(string sUpdate)
+    {
+      OpenConnection();
+
+      OleDbCommand c = new OleDbCommand(sUpdate, connect);
+      c.ExecuteNonQuery();
+
+      CloseConnection();   
+    }
+
+    private string BuildAddString(IEntityWettkampf o)
+    {
+      string sAnd = ", ";
+
+      string sInsert = "Insert into " + sTabelle;
+
+      string sKlammer = " (";
+      sKlammer = sKlammer + "AenderungUser" + sAnd;
+      sKlammer = sKlammer + "AenderungVersion" + sAnd;
+      sKlammer = sKlammer + "AenderungZeitpunkt" + sAnd;
+      sKlammer = sKlammer + "Bezeichnung" + sAnd;
+      sKlammer = sKlammer + "Bezeichnung2" + sAnd;
+      sKlammer = sKlammer + "Ort" + sAnd;
+      sKlammer = sKlammer + "RowGUID";
+      sKlammer = sKlammer + " )";
+
+      string sValue = " VALUES (";
+
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung2) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.Ort) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID);
+      sValue = sValue + " )";
+
+      return sInsert + sKlammer + sValue;
+    }
+
+    private string BuildUpdateString(IEntityWettkampf o)
+    {
+      string sAnd = ", ";
+
+      string sUpdate = "UPDATE " + sTabelle + " SET ";
+
+      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
+      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
+      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
+      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
+      sUpdate = sUpdate + "Bezeichnung2 = " + DBUtils.MakeSQLString(o.Bezeichnung2) + sAnd;
+      sUpdate = sUpdate + "Ort = " + DBUtils.MakeSQLString(o.Ort) + sAnd;
+      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID);
+
+      sUpdate = sUpdate + " WHERE ID = " + o.ID;
+
+      return sUpdate;
+    }
+
+    private string BuildDeleteString(IEntityWettkampf o)
+    {
+      string sDelete = "";
+
+      if (o.ID > 0)
+        sDelete = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
+
+      return sDelete;
+    }
+
+    private void LesenNachAddNew(IEntityWettkampf o)
+    {
+    }
+  }
+}

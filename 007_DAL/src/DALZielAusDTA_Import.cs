@@ -1,0 +1,349 @@
+using System.Data.OleDb;
+using System.Data;
+using Common;
+using IEntity;
+
+namespace DAL
+{
+    /// <summary>
+    /// Lokale Datenbankklasse von ZielAusDTA_Import
+    /// </summary>
+    public class DALZielAusDTA_Import : IDAL.IDALZielAusDTA_Import
+    {
+		private OleDbConnection connect;
+
+		/// <summary>
+		/// DatabaseName
+		/// </summary>
+        public string DatabaseName
+        {
+			get { return databaseName; }
+			set { databaseName = value; }
+		}
+
+        #region sTabellenName
+
+        private readonly string sTabelle = "DTA_Import" ;
+        #endregion
+
+        // global auszufüllende Variablen
+		private string databaseName = "";
+
+		/// <summary>
+		/// Konstruktor mit Datenbank als Argument
+		/// </summary>
+		/// <param name="sDatabase"></param>
+        public DALZielAusDTA_Import(string sDatabase)
+		{
+			databaseName = sDatabase;
+		}
+
+		/// <summary>
+		/// Konstruktor
+		/// </summary>
+        public DALZielAusDTA_Import()
+        {
+            databaseName = Common.ProgramSettings.Instance.ProgramKey("ZielAuswertung") ;
+        }
+
+        #region Update, Delete, Add
+
+        /// <summary>
+        /// Datensatz in Datenbank schreiben
+        /// </summary>
+        /// <param name="o">Entity</param>
+        public void Add(IEntityZielAusDTA_Import o)
+		{
+			UpdateNonQuery(BuildAddString(o));
+            LesenNachAddNew(o) ;
+		}
+
+        /// <summary>
+        /// Datensatz aus Datenbank entfernen
+        /// </summary>
+        /// <param name="o">Entity</param>
+
+        public void Delete(IEntityZielAusDTA_Import o)
+		{
+			string sSQL = BuildDeleteString(o);
+			if (sSQL != string.Empty)
+			{
+				UpdateNonQuery(sSQL);
+			}
+		}
+
+        /// <summary>
+        /// Datensatz in Datenbank aktualisieren
+        /// </summary>
+        /// <param name="o">Entity</param>
+        public void Update(IEntityZielAusDTA_Import o)
+		{
+			UpdateNonQuery(BuildUpdateString(o));
+            LesenNachAddNew(o) ;
+		}
+
+        /// <summary>
+        /// Alle Datensätze löschen
+        /// </summary>
+        public void DeleteAll()
+		{
+			UpdateNonQuery("Delete from " + sTabelle);
+		}
+
+        #endregion      // Update, Delete, Add
+
+
+        #region Liste
+
+        /// <summary>
+        /// Liste abrufen
+        /// </summary>
+        /// <param name="sWhere">where-Klausel ohne Where</param>
+        /// <param name="sOrder">Sortierung ohne ORDER BY</param>
+        /// <returns></returns>
+        public DataSet GetListe(string sWhere, string sOrder)
+        {
+			DataSet ds = null ;
+
+			OpenConnection();
+            string sSQL = "Select * from " + sTabelle;
+
+			// Where anfügen
+			if (sWhere.Trim() != string.Empty)
+			{
+				sSQL = sSQL + " WHERE " + sWhere;
+			}
+
+			// Sortieren
+			if (sOrder.Trim() != string.Empty)
+			{
+				sSQL = sSQL + " ORDER BY " + sOrder;
+			}
+
+			OleDbDataAdapter Adapter = new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet() ;
+			Adapter.Fill(ds, sTabelle);
+			CloseConnection();
+
+			return ds;
+		}
+
+        /// <summary>
+        /// Liste abrufen
+        /// </summary>
+        /// <param name="sSQL">SQL-String</param>
+        /// <returns>Dataset</returns>
+        public DataSet GetListe(string sSQL)
+        {
+            DataSet ds = null;
+
+            OpenConnection();
+            if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
+
+            string s1 = sSQL;
+
+            OleDbDataAdapter Adapter = new OleDbDataAdapter(s1, connect);
+
+            ds = new DataSet();
+            Adapter.Fill(ds, sTabelle);
+            CloseConnection();
+
+            return ds;
+        }
+
+        /// <summary>
+        /// Liste für Gruppierung abrufen ohne ID
+        /// </summary>
+        /// <param name="sDatenFeld">Feldname mit eindeutigem Wert</param>
+        /// <returns>Dataset</returns>
+        public DataSet GetGroupFeld(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
+
+            OleDbDataAdapter Adapter = new OleDbDataAdapter(sSQL, connect);
+
+            ds = new DataSet();
+            Adapter.Fill(ds, sTabelle);
+            CloseConnection();
+
+            return ds;
+        }
+
+        /// <summary>
+        /// Liste für Gruppierung abrufen mit ID
+        /// </summary>
+        /// <param name="sDatenFeld">Feldname mit eindeutigem Wert</param>
+        /// <returns>Dataset</returns>
+        public DataSet GetGroupFeldMitID(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+
+            OleDbDataAdapter Adapter = new OleDbDataAdapter(sSQL, connect);
+
+            ds = new DataSet();
+            Adapter.Fill(ds, sTabelle);
+            CloseConnection();
+
+            return ds;
+        }
+        #endregion      // Liste
+
+        #region Open, Close, Update
+        /// <summary>
+        /// Öffnet die Datenbank
+        /// </summary>
+        private void OpenConnection()
+        {
+			connect = new OleDbConnection(ProgramSettings.ConnectionString(databaseName));
+			connect.Open();
+        }
+
+        /// <summary>
+        /// Schließt die datenbank
+        /// </summary>
+        private void CloseConnection()
+        {
+            // schließt die Datenbank
+            connect.Close();
+        }
+
+		/// <summary>
+		/// Besondere Updateanweisungen ohne Datenrückgabe
+		/// </summary>
+        private void UpdateNonQuery(string sUpdate)
+		{
+			OpenConnection();
+			OleDbCommand cmd = new OleDbCommand(sUpdate, connect);
+            cmd.ExecuteNonQuery();
+			CloseConnection();
+
+			return;
+		}
+
+        #endregion   //Open, Close, Update
+
+        #region Build Update - Add - Delete - String
+        /// <summary>
+        /// SQL Insert-Anweisung zusammenbauen
+        /// </summary>
+        /// <param name="o">Entity</param>
+        private string BuildAddString(IEntityZielAusDTA_Import o)
+        {
+			string sKomma = ", ";
+			string sSQL   = "";
+			string sSQLb, sSQLc;
+
+			sSQL  = "Insert into " + sTabelle;
+
+			//Datenfelder
+			sSQLb = " (" ; 
+			sSQLb = sSQLb + "AenderungUser" + sKomma ;
+			sSQLb = sSQLb + "AenderungVersion" + sKomma ;
+			sSQLb = sSQLb + "AenderungZeitpunkt" + sKomma ;
+			sSQLb = sSQLb + "AName" + sKomma ;
+			sSQLb = sSQLb + "Betrag" + sKomma ;
+			sSQLb = sSQLb + "BlzA" + sKomma ;
+			sSQLb = sSQLb + "BlzE" + sKomma ;
+			sSQLb = sSQLb + "EName" + sKomma ;
+			sSQLb = sSQLb + "KontoA" + sKomma ;
+			sSQLb = sSQLb + "KontoE" + sKomma ;
+			sSQLb = sSQLb + "Kundennr" + sKomma ;
+			sSQLb = sSQLb + "RowGUID" + sKomma ;
+			sSQLb = sSQLb + "Verwendung_1" + sKomma ;
+			sSQLb = sSQLb + "Verwendung_2" ;
+			sSQLb = sSQLb + " )" ;
+
+			//Daten
+			sSQLc = " VALUES (" ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AName) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Betrag) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.BlzA) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.BlzE) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.EName) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.KontoA) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.KontoE) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Kundennr) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Verwendung_1) + sKomma ;
+			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Verwendung_2) ;
+			sSQLc = sSQLc + " )" ;
+
+            return sSQL + sSQLb + sSQLc;
+		}
+
+
+        /// <summary>
+        /// Updateanweisung bauen
+        /// </summary>
+        /// <param name="o">Entity</param>
+        /// <returns>SQL-String</returns>
+        private string BuildUpdateString(IEntityZielAusDTA_Import o)
+        {
+			string sKomma = ", ";
+			string sSQL   = "" ;
+
+			sSQL = "UPDATE " + sTabelle + " SET " ;
+			sSQL = sSQL + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
+			sSQL = sSQL + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
+			sSQL = sSQL + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
+			sSQL = sSQL + "AName = " + DBUtils.MakeSQLString(o.AName) + sKomma ;
+			sSQL = sSQL + "Betrag = " + DBUtils.MakeSQLString(o.Betrag) + sKomma ;
+			sSQL = sSQL + "BlzA = " + DBUtils.MakeSQLString(o.BlzA) + sKomma ;
+			sSQL = sSQL + "BlzE = " + DBUtils.MakeSQLString(o.BlzE) + sKomma ;
+			sSQL = sSQL + "EName = " + DBUtils.MakeSQLString(o.EName) + sKomma ;
+			sSQL = sSQL + "KontoA = " + DBUtils.MakeSQLString(o.KontoA) + sKomma ;
+			sSQL = sSQL + "KontoE = " + DBUtils.MakeSQLString(o.KontoE) + sKomma ;
+			sSQL = sSQL + "Kundennr = " + DBUtils.MakeSQLString(o.Kundennr) + sKomma ;
+			sSQL = sSQL + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
+			sSQL = sSQL + "Verwendung_1 = " + DBUtils.MakeSQLString(o.Verwendung_1) + sKomma ;
+			sSQL = sSQL + "Verwendung_2 = " + DBUtils.MakeSQLString(o.Verwendung_2) ;
+			sSQL = sSQL + " WHERE ID = " + o.ID ;
+
+
+			return sSQL;
+		}
+		
+
+        /// <summary>
+        /// Deleteanweisungen bauen
+        /// </summary>
+        /// <param name="o">Entity</param>
+        /// <returns></returns>
+        private string BuildDeleteString(IEntityZielAusDTA_Import o)
+        {
+			string sSQL = "";
+
+			//Delete SQL zusammenbauen, für Query ohne Rückgabe;
+			if (o.ID > 0)
+			{
+				sSQL = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
+			}
+			return sSQL ;
+		}
+
+		#endregion      // Build Update - Add - Delete - String
+
+        #region LesenNachAddnew
+
+        /// <summary>
+        /// Nachbearbeitung nach dem Schreiben
+        /// </summary>
+        /// <param name="o">IEntityZielAusDTA_Import</param>
+        private void LesenNachAddNew(IEntityZielAusDTA_Import o)
+        {
+            // OK - nix tun !
+            return ;
+        }
+
+        #endregion      // LesenNachAddnew
+    }
+}

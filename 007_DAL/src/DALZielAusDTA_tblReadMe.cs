@@ -1,0 +1,277 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+using Common;
+using IDAL;
+using IEntity;
+
+namespace DAL
+{
+	/// <summary>
+	/// Datenzugriffsschicht für Tabelle DTA_tblReadMe
+	/// </summary>
+	public class DALZielAusDTA_tblReadMe: IDALZielAusDTA_tblReadMe
+	{
+        #region private Felder
+        private OleDbConnection connect;
+        private readonly string sTabelle = "DTA_tblReadMe";
+        private string databaseName = "";
+        #endregion
+        #region Database
+        public string DatabaseName
+        {
+            get { return databaseName; }
+            set { databaseName = value; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+		public DALZielAusDTA_tblReadMe(string sDatabase)
+		{
+            databaseName = sDatabase;
+		}
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        public DALZielAusDTA_tblReadMe() 
+        {
+            // Standarddatenbank verwenden
+            string sDatabase = ProgramSettings.Instance.ProgramKey("ZielAuswertung");
+            databaseName = sDatabase;
+        }
+
+        #region Add / Delete / Update
+        /// <summary>
+		/// Methode zum Einfügen eines Datensatzes
+		/// </summary>
+        /// <param name="o">Objekt</param>
+        public void Add(IEntityZielAusDTA_tblReadMe o)
+        {
+            string sAdd = BuildAddString(o);
+            UpdateNonQuery(sAdd);
+
+            LesenNachAddNew(o);
+        }
+
+        /// <summary>
+        /// Methode zum Löschen eines Datensatz
+        /// </summary>
+        /// <param name="o">Objekt</param>
+        public void Delete(IEntityZielAusDTA_tblReadMe o)
+        {
+            string  sDelete = BuildDeleteString(o);
+            if (sDelete != string.Empty)
+                UpdateNonQuery(sDelete);
+        }
+
+        /// <summary>
+        /// Methode zur Änderung eines Datensatzes der DB
+        /// </summary>
+        public void Update(IEntityZielAusDTA_tblReadMe o)
+        {
+            string  sUpdate = BuildUpdateString(o);
+            UpdateNonQuery(sUpdate);
+            LesenNachAddNew(o);
+
+        }
+
+        public void DeleteAll()
+        {
+            string sLoesche = "Delete from " + sTabelle;
+            UpdateNonQuery(sLoesche);
+        }
+        #endregion
+
+        #region Interface Methoden
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einer Untermenge und Sortierung der Daten
+        /// </summary>
+        /// <param name="sWhere">Einschränkung der Daten; bitte ohne "WHERE"</param>
+        /// <param name="sOrder">Sortierung der Ausgabe; bitte ohne "ORDER BY"</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetListe(string sWhere, string sOrder)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "Select * from " + sTabelle;
+            if (sWhere.Trim() != string.Empty)
+            {
+                sSQL += " WHERE " + sWhere;
+            }
+            if (sOrder.Trim() != string.Empty)
+            {
+                sSQL += " ORDER BY " + sOrder;
+            }
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets über eine vollständige SQL-Abfrage
+        /// </summary>
+        /// <param name="sSQL">SQL-Abfrage; leer für alle Datensätze</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetListe(string sSQL)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            if (string.IsNullOrEmpty(sSQL))
+                sSQL = "SELECT * FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einzelne markierten Spalten ohne Duplikate
+        /// </summary>
+        /// <param name="sDatenFeld">daten Feld für die Listenerstellung</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetGroupFeld(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "";
+            sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einzelne markierten Spalten ohne Duplikate
+        /// und der Schlüsselnummer zur Datenbank
+        /// </summary>
+        /// <param name="sDatenFeld">daten Feld für die Listenerstellung mit Komma Separiert</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetGroupFeldMitID(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "";
+            sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+        #endregion
+
+        #region private Methoden Datenbank
+        private void OpenConnection()
+        {
+            connect = new OleDbConnection();
+            connect.ConnectionString = ProgramSettings.ConnectionString(databaseName);
+            connect.Open();
+        }
+
+        private void CloseConnection()
+        {
+            connect.Close();
+        }
+
+        private void UpdateNonQuery(string sUpdate)
+        {
+            OpenConnection();
+            OleDbCommand command = new OleDbCommand(sUpdate, connect);
+            command.ExecuteNonQuery();
+            CloseConnection();
+        }
+
+        #endregion
+
+        #region private SQL-String Bildung für INSERT / UPDATE / DELETE
+        private string BuildAddString(IEntityZielAusDTA_tblReadMe o)
+        {
+            string sRet = "";
+            string sKomma = ", ";
+
+            string sSQLO ,sSQLT;
+
+            sSQLO = "Insert into " + sTabelle;
+            sSQLO += " (";
+            sSQLO += "AenderungUser" + sKomma;
+            sSQLO += "AenderungVersion" + sKomma;
+            sSQLO += "AenderungZeitpunkt" + sKomma;
+            sSQLO += "Readtext" + sKomma;
+            sSQLO += "RowGUID";
+            sSQLO += " )";
+
+            sSQLT = " VALUES (";
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID );
+            sSQLT += " )";
+
+            sRet = sSQLO + sSQLT;
+
+            return sRet;
+        }
+
+        private string BuildUpdateString(IEntityZielAusDTA_tblReadMe o)
+        {
+            string sKomma = ", ";
+            string sSQLO;
+
+            sSQLO = "UPDATE " + sTabelle + " SET ";
+            sSQLO += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser) + sKomma;
+            sSQLO += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
+            sSQLO += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt) + sKomma;
+            sSQLO += "Readtext = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext) + sKomma;
+            sSQLO += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID);
+            sSQLO += " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
+
+            return sSQLO;
+        }
+
+        private string BuildDeleteString(IEntityZielAusDTA_tblReadMe o)
+        {
+            string sRet = "";
+
+            if(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID > 0)
+                sRet = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
+
+            return sRet;
+        }
+        #endregion
+        #region private Funktionen
+        /// <summary>
+        /// Nachbearbeitung nach dem Speichern
+        /// </summary>
+        /// <param name="o">Objekt</param>
+        private void LesenNachAddNew(IEntityZielAusDTA_tblReadMe o)
+        {
+        }
+        #endregion
+
+	}
+}

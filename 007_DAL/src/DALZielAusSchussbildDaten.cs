@@ -1,0 +1,298 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+
+using Common;
+using IDAL;
+using IEntity;
+
+namespace DAL
+{
+	/// <summary>
+	/// Datenzugriffsschicht für Tabelle SchussbildDaten
+	/// </summary>
+	public class DALZielAusSchussbildDaten: IDALZielAusSchussbildDaten
+	{
+        #region private Felder
+        private OleDbConnection connect;
+        private readonly string sTabelle = "SchussbildDaten";
+        private string databaseName = "";
+        #endregion
+        #region Database
+        public string DatabaseName
+        {
+            get { return databaseName; }
+            set { databaseName = value; }
+        }
+        #endregion
+
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+		public DALZielAusSchussbildDaten(string sDatabase)
+		{
+            databaseName = sDatabase;
+		}
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        public DALZielAusSchussbildDaten() 
+        {
+            // Standarddatenbank verwenden
+            string sDatabase = ProgramSettings.Instance.ProgramKey("ZielAuswertung");
+            databaseName = sDatabase;
+        }
+
+        #region Add / Delete / Update
+        /// <summary>
+		/// Methode zum Einfügen eines Datensatzes
+		/// </summary>
+        /// <param name="o">Objekt</param>
+        public void Add(IEntityZielAusSchussbildDaten o)
+        {
+            string sAdd = BuildAddString(o);
+            UpdateNonQuery(sAdd);
+
+            LesenNachAddNew(o);
+        }
+
+        /// <summary>
+        /// Methode zum Löschen eines Datensatz
+        /// </summary>
+        /// <param name="o">Objekt</param>
+        public void Delete(IEntityZielAusSchussbildDaten o)
+        {
+            string  sDelete = BuildDeleteString(o);
+            if (sDelete != string.Empty)
+                UpdateNonQuery(sDelete);
+        }
+
+        /// <summary>
+        /// Methode zur Änderung eines Datensatzes der DB
+        /// </summary>
+        public void Update(IEntityZielAusSchussbildDaten o)
+        {
+            string  sUpdate = BuildUpdateString(o);
+            UpdateNonQuery(sUpdate);
+            LesenNachAddNew(o);
+
+        }
+
+        public void DeleteAll()
+        {
+            string sLoesche = "Delete from " + sTabelle;
+            UpdateNonQuery(sLoesche);
+        }
+        #endregion
+
+        #region Interface Methoden
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einer Untermenge und Sortierung der Daten
+        /// </summary>
+        /// <param name="sWhere">Einschränkung der Daten; bitte ohne "WHERE"</param>
+        /// <param name="sOrder">Sortierung der Ausgabe; bitte ohne "ORDER BY"</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetListe(string sWhere, string sOrder)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "Select * from " + sTabelle;
+            if (sWhere.Trim() != string.Empty)
+            {
+                sSQL += " WHERE " + sWhere;
+            }
+            if (sOrder.Trim() != string.Empty)
+            {
+                sSQL += " ORDER BY " + sOrder;
+            }
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets über eine vollständige SQL-Abfrage
+        /// </summary>
+        /// <param name="sSQL">SQL-Abfrage; leer für alle Datensätze</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetListe(string sSQL)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            if (string.IsNullOrEmpty(sSQL))
+                sSQL = "SELECT * FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einzelne markierten Spalten ohne Duplikate
+        /// </summary>
+        /// <param name="sDatenFeld">daten Feld für die Listenerstellung</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetGroupFeld(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "";
+            sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+
+        /// <summary>
+        /// Methode zum Erstellen eines DataSets mit einzelne markierten Spalten ohne Duplikate
+        /// und der Schlüsselnummer zur Datenbank
+        /// </summary>
+        /// <param name="sDatenFeld">daten Feld für die Listenerstellung mit Komma Separiert</param>
+        /// <returns>DataSet mit den gefunben Datensätze</returns>
+        public DataSet GetGroupFeldMitID(string sDatenFeld)
+        {
+            DataSet ds = null;
+            OpenConnection();
+
+            string sSQL = "";
+            sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
+
+            OleDbDataAdapter mdcAdapter =
+                new OleDbDataAdapter(sSQL, connect);
+            ds = new DataSet();
+            mdcAdapter.Fill(ds, sTabelle);
+
+            CloseConnection();
+            return ds;
+        }
+        #endregion
+
+        #region private Methoden Datenbank
+        private void OpenConnection()
+        {
+            connect = new OleDbConnection();
+            connect.ConnectionString = ProgramSettings.ConnectionString(databaseName);
+            connect.Open();
+        }
+
+        private void CloseConnection()
+        {
+            connect.Close();
+        }
+
+        private void UpdateNonQuery(string sUpdate)
+        {
+            OpenConnection();
+            OleDbCommand command = new OleDbCommand(sUpdate, connect);
+            command.ExecuteNonQuery();
+            CloseConnection();
+        }
+
+        #endregion
+
+        #region private SQL-String Bildung für INSERT / UPDATE / DELETE
+        private string BuildAddString(IEntityZielAusSchussbildDaten o)
+        {
+            string sRet = "";
+            string sKomma = ", ";
+
+            string sSQLO ,sSQLT;
+
+            sSQLO = "Insert into " + sTabelle;
+            sSQLO += " (";
+            sSQLO += "AenderungUser" + sKomma;
+            sSQLO += "AenderungVersion" + sKomma;
+            sSQLO += "AenderungZeitpunkt" + sKomma;
+            sSQLO += "BildDateiName" + sKomma;
+            sSQLO += "IDGesamt" + sKomma;
+            sSQLO += "RingMit" + sKomma;
+            sSQLO += "RingOhne" + sKomma;
+            sSQLO += "RowGUID" + sKomma;
+            sSQLO += "Schuss" + sKomma;
+            sSQLO += "Teiler" + sKomma;
+            sSQLO += "X" + sKomma;
+            sSQLO += "Y";
+            sSQLO += " )";
+
+            sSQLT = " VALUES (";
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X ) + sKomma;
+            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y );
+            sSQLT += " )";
+
+            sRet = sSQLO + sSQLT;
+
+            return sRet;
+        }
+
+        private string BuildUpdateString(IEntityZielAusSchussbildDaten o)
+        {
+            string sKomma = ", ";
+            string sSQLO;
+
+            sSQLO = "UPDATE " + sTabelle + " SET ";
+            sSQLO += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser) + sKomma;
+            sSQLO += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
+            sSQLO += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt) + sKomma;
+            sSQLO += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName) + sKomma;
+            sSQLO += "IDGesamt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt) + sKomma;
+            sSQLO += "RingMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit) + sKomma;
+            sSQLO += "RingOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne) + sKomma;
+            sSQLO += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID) + sKomma;
+            sSQLO += "Schuss = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss) + sKomma;
+            sSQLO += "Teiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler) + sKomma;
+            sSQLO += "X = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X) + sKomma;
+            sSQLO += "Y = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y);
+            sSQLO += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
+
+            return sSQLO;
+        }
+
+        private string BuildDeleteString(IEntityZielAusSchussbildDaten o)
+        {
+            string sRet = "";
+
+            if(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID > 0)
+                sRet = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
+
+            return sRet;
+        }
+        #endregion
+        #region private Funktionen
+        /// <summary>
+        /// Nachbearbeitung nach dem Speichern
+        /// </summary>
+        /// <param name="o">Objekt</param>
+        private void LesenNachAddNew(IEntityZielAusSchussbildDaten o)
+        {
+        }
+        #endregion
+
+	}
+}

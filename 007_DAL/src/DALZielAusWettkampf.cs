@@ -1,0 +1,218 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using IDAL;
+using IEntity;
+using Common;
+
+namespace DAL
+{
+	/// <summary>
+	/// DAL for tabel :Wettkampf
+	/// </summary>
+	public class DALZielAusWettkampf : IDALZielAusWettkampf
+	{	
+		private OleDbConnection connect;
+		private readonly string sTabelle = "Wettkampf";
+		
+		private string databaseName = "";
+		public string DatabaseName
+		{
+		  get
+		  {
+			return databaseName;
+		  }
+		  set
+		  {
+			databaseName = value;
+		  }
+		}
+
+		public DALZielAusWettkampf(string sDatabase)
+		{
+		  databaseName = sDatabase;
+		}
+		
+		public DALZielAusWettkampf()
+		{
+		  databaseName = ProgramSettings.Instance.ProgramKey("ZielAuswertung");
+		}
+		
+		public void Add( IEntityZielAusWettkampf o)
+		{
+			this.UpdateNonQuery(this.BuildAddString(o));
+            LesenNachAddNew(o);
+		}	
+		public void Delete( IEntityZielAusWettkampf o)
+		{
+			this.UpdateNonQuery(this.BuildDeleteString(o));
+		}	
+		public void Update( IEntityZielAusWettkampf o)
+		{
+			this.UpdateNonQuery(this.BuildUpdateString(o));
+            LesenNachAddNew(o);
+		}
+		public void DeleteAll()
+		{
+			this.UpdateNonQuery("Delete from " + this.sTabelle);
+		}
+		
+		public System.Data.DataSet GetListe(string sWhere, string sOrder)
+		{
+			System.Data.DataSet dataSet = null;
+			
+			this.OpenConnection();
+			
+			string sSQL = "Select * from " + this.sTabelle;
+			if(sWhere.Trim() != "")
+			{
+				sSQL = sSQL + " WHERE " + sWhere;
+			}
+			if(sOrder.Trim() != "")
+			{
+				sSQL = sSQL + " ORDER BY " + sOrder;
+			}
+			OleDbDataAdapter dataAdapter =	new OleDbDataAdapter(sSQL, this.connect);
+			dataSet = new System.Data.DataSet();
+			dataAdapter.Fill(dataSet, this.sTabelle);
+			
+			CloseConnection();
+			return dataSet;
+		}
+
+        public System.Data.DataSet GetListe(string sSQL)
+        {
+            System.Data.DataSet dataSet = null;
+
+            this.OpenConnection();
+
+            if (string.IsNullOrEmpty(sSQL))
+                sSQL = "SELECT * FROM " + sTabelle;
+
+            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(sSQL, this.connect);
+            dataSet = new System.Data.DataSet();
+            dataAdapter.Fill(dataSet, this.sTabelle);
+
+            CloseConnection();
+          
+            return dataSet;
+        }
+
+        public System.Data.DataSet GetGroupFeld(string sDatenFeld)
+        {
+            System.Data.DataSet dataSet = null;
+
+            this.OpenConnection();
+
+            string sSQL = "SELECT DISTINCT " + sDatenFeld + " FROM " + this.sTabelle;
+            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(sSQL, this.connect);
+            dataSet = new System.Data.DataSet();
+            dataAdapter.Fill(dataSet, this.sTabelle);
+
+            CloseConnection();
+            return dataSet;
+        }
+
+        public System.Data.DataSet GetGroupFeldMitID(string sDatenFeld)
+        {
+            System.Data.DataSet dataSet = null;
+
+            this.OpenConnection();
+
+            string sSQL = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + this.sTabelle;
+            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(sSQL, this.connect);
+            dataSet = new System.Data.DataSet();
+            dataAdapter.Fill(dataSet, this.sTabelle);
+
+            CloseConnection();
+            return dataSet;
+        }
+
+		private void OpenConnection()
+		{
+		  this.connect = new OleDbConnection( ProgramSettings.ConnectionString(this.databaseName));
+		  this.connect.Open();
+		}
+		private void CloseConnection()
+		{
+		  this.connect.Close();
+		}
+		private void UpdateNonQuery(string sUpdate)
+		{
+			OpenConnection();
+			OleDbCommand cmd = new OleDbCommand(sUpdate, this.connect);
+			cmd.ExecuteNonQuery();
+			CloseConnection();
+		}
+		private string BuildAddString(IEntityZielAusWettkampf o)
+		{
+			string sDelimiter = ", ";
+			string s, sL;
+			string sR = "Insert into " + sTabelle;
+			
+			s =" (";
+    s = s + "AenderungUser" + sDelimiter;
+    s = s + "AenderungVersion" + sDelimiter;
+    s = s + "AenderungZeitpunkt" + sDelimiter;
+    s = s + "Bez1" + sDelimiter;
+    s = s + "Bez2" + sDelimiter;
+    s = s + "Disziplin" + sDelimiter;
+    s = s + "ErgBez" + sDelimiter;
+    s = s + "LizName" + sDelimiter;
+    s = s + "Ort" + sDelimiter;
+    s = s + "RowGUID" + sDelimiter;
+    s = s + "WKErg";
+			s = s + " )";
+			
+			
+			sL = " VALUES (";
+			sL = sL + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.Bez1) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.Bez2) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.ErgBez) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.LizName) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.Ort) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
+			sL = sL + DBUtils.MakeSQLString(o.WKErg);
+			sL =  sL + " )";
+			
+			return sR + s + sL;
+		}
+		private string BuildUpdateString(IEntityZielAusWettkampf o)
+		{
+			string sDelimiter = ", ";
+			string sR = "UPDATE " + sTabelle + " SET ";
+			string s =  "";
+
+			s = s + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
+			s = s + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
+			s = s + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
+			s = s + "Bez1 = " + DBUtils.MakeSQLString(o.Bez1) + sDelimiter;
+			s = s + "Bez2 = " + DBUtils.MakeSQLString(o.Bez2) + sDelimiter;
+			s = s + "Disziplin = " + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
+			s = s + "ErgBez = " + DBUtils.MakeSQLString(o.ErgBez) + sDelimiter;
+			s = s + "LizName = " + DBUtils.MakeSQLString(o.LizName) + sDelimiter;
+			s = s + "Ort = " + DBUtils.MakeSQLString(o.Ort) + sDelimiter;
+			s = s + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
+			s = s + "WKErg = " + DBUtils.MakeSQLString(o.WKErg);
+
+			s = s + " WHERE ID = " + o.ID;
+			return sR + s;
+		}
+		private string BuildDeleteString(IEntityZielAusWettkampf o)
+		{
+			string sR =  "";
+
+			if (o.ID > 0)
+				sR =  "Delete from " + this.sTabelle + " WHERE ID = " + o.ID;
+
+			return sR;
+		}
+		private void LesenNachAddNew(IEntityZielAusWettkampf o)
+		{
+		}
+	}
+}
