@@ -9,7 +9,7 @@ public class  BLZielAusDTA_Import : IBL.IBLZielAusDTA_Import
 ///<summary>
 /// Business Logik BLZielAusDTA_Import
 ///</summary>
-   private readonly IDAL.IDALZielAusDTA_Import dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.DalZielAusDTA_Import) as IDAL.IDALZielAusDTA_Import;
+   private readonly IDAL.IDALZielAusDTA_Import dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.ZielAusDTA_Import) as IDAL.IDALZielAusDTA_Import;
    /// <summary>
    /// The dal field initializer runs before this body, so the DAL exists when the name is set. If
    /// the factory returns a type that is not IDALZielAusDTA_Import, the 'as' cast leaves dal null
@@ -227,7 +227,7 @@ public class  BLErgebnisTreffer : IBL.IBLErgebnisTreffer
    /// Comes from the Einschuss factory, not the ZielAuswertung one. The 'as' cast gives null on a
    /// type mismatch, and the constructor then throws.
    /// </summary>
-   private readonly IDAL.IDALErgebnisTreffer dal = DALFactory.DALFactoryEinschuss.GetFactory(DALFactory.DALFactoryEinschuss.DALEntitaetType.DalErgebnisTreffer) as IDAL.IDALErgebnisTreffer;
+   private readonly IDAL.IDALErgebnisTreffer dal = DALFactory.DALFactoryEinschuss.GetFactory(DALFactory.DALFactoryEinschuss.DALEntitaetType.ErgebnisTreffer) as IDAL.IDALErgebnisTreffer;
    public BLErgebnisTreffer(string sDatabasename)
     {
         dal.DatabaseName = sDatabasename;
@@ -413,7 +413,7 @@ public class  BLZielAusDTA_Fehlertabelle : IBL.IBLZielAusDTA_Fehlertabelle
    /// <summary>
    /// The 'as' cast gives null on a type mismatch, and the constructor then throws.
    /// </summary>
-   private readonly IDAL.IDALZielAusDTA_Fehlertabelle dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.DalZielAusDTA_Fehlertabelle) as IDAL.IDALZielAusDTA_Fehlertabelle;
+   private readonly IDAL.IDALZielAusDTA_Fehlertabelle dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.ZielAusDTA_Fehlertabelle) as IDAL.IDALZielAusDTA_Fehlertabelle;
    public BLZielAusDTA_Fehlertabelle(string sDatabasename)
     {
         dal.DatabaseName = sDatabasename;
@@ -597,7 +597,7 @@ public class  BLSchuetzen : IBL.IBLSchuetzen
    /// Comes from the Einschuss factory. The 'as' cast gives null on a type mismatch, and the
    /// constructor then throws.
    /// </summary>
-   private readonly IDAL.IDALSchuetzen dal = DALFactory.DALFactoryEinschuss.GetFactory(DALFactory.DALFactoryEinschuss.DALEntitaetType.DalSchuetzen) as IDAL.IDALSchuetzen;
+   private readonly IDAL.IDALSchuetzen dal = DALFactory.DALFactoryEinschuss.GetFactory(DALFactory.DALFactoryEinschuss.DALEntitaetType.Schuetzen) as IDAL.IDALSchuetzen;
    public BLSchuetzen(string sDatabasename)
     {
         dal.DatabaseName = sDatabasename;

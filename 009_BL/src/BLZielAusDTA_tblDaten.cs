@@ -14,7 +14,7 @@ namespace BL
         /// The "as" cast leaves dal null if the factory returns another type, and every member
         /// would then fail at first use.
         /// </summary>
-        private readonly IDAL.IDALZielAusDTA_tblDaten dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.DALZielAusDTA_tblDaten) as IDAL.IDALZielAusDTA_tblDaten;
+        private readonly IDAL.IDALZielAusDTA_tblDaten dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.ZielAusDTA_tblDaten) as IDAL.IDALZielAusDTA_tblDaten;
 		#endregion		
         #region Konstruktoren
 

@@ -14,7 +14,7 @@ namespace BL
         /// Cast with "as": if the factory returns another type, this field is null and every call
         /// below throws.
         /// </summary>
-        private readonly IDAL.IDALZielAusDTA_tblReadMe dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.DTA_tblReadMe) as IDAL.IDALZielAusDTA_tblReadMe;
+        private readonly IDAL.IDALZielAusDTA_tblReadMe dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.ZielAusDTA_tblReadMe) as IDAL.IDALZielAusDTA_tblReadMe;
 
 
         public BLZielAusDTA_tblReadMe(string sDatabasename)

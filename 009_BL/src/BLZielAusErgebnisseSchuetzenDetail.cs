@@ -15,7 +15,7 @@ namespace BL
         /// implement this DAL interface. Every member below then throws NullReferenceException on
         /// first use instead of failing here.
         /// </summary>
-        private readonly IDAL.IDALZielAusErgebnisseSchuetzenDetail dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.ZIELAUSERGEBNISSESCHUETZENDETAIL) as IDAL.IDALZielAusErgebnisseSchuetzenDetail;
+        private readonly IDAL.IDALZielAusErgebnisseSchuetzenDetail dal = DALFactory.DALFactoryZielAuswertung.GetFactory(DALFactory.DALFactoryZielAuswertung.DALEntitaetType.ZielAusErgebnisseSchuetzenDetail) as IDAL.IDALZielAusErgebnisseSchuetzenDetail;
         /// <summary>
         /// Konstruktor für <see cref="BLZielAusErgebnisseSchuetzenDetail">ergebnisseschuetzendetails</see>.
         /// <param name="sDatabasename">Die Datenbank in der diese <see cref="BLZielAusErgebnisseSchuetzenDetail">ergebnisseschuetzendetails</see> sind</param>

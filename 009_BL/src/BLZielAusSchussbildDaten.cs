@@ -14,7 +14,7 @@ namespace BL
         /// The "as" cast leaves dal null if the factory returns another type, and every member
         /// would then throw at first use.
         /// </summary>
-        private readonly IDAL.IDALZielAusSchussbildDaten dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.DALZielAusSchussbildDaten) as IDAL.IDALZielAusSchussbildDaten;
+        private readonly IDAL.IDALZielAusSchussbildDaten dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.ZielAusSchussbildDaten) as IDAL.IDALZielAusSchussbildDaten;
 		#endregion		
         #region Konstruktoren
 

@@ -14,7 +14,7 @@ namespace BL
         /// The factory result is cast with "as", so a factory object of another type leaves dal
         /// null. Every member of this class would then throw at first use.
         /// </summary>
-        private readonly IDAL.IDALZielAusSchussbildSchuetze dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.DALZielAusSchussbildSchuetze) as IDAL.IDALZielAusSchussbildSchuetze;
+        private readonly IDAL.IDALZielAusSchussbildSchuetze dal = DALFactoryZielAuswertung.GetFactory(DALFactoryZielAuswertung.DALEntitaetType.ZielAusSchussbildSchuetze) as IDAL.IDALZielAusSchussbildSchuetze;
 		#endregion		
         #region Konstruktoren
 

@@ -1,0 +1,11 @@
+using IEntity.Base;
+
+namespace IEntity
+{
+    /// <summary>
+    /// Interface of EntityZielAusErgebnisseSchuetzen, the type the DAL and BL hand around.
+    /// </summary>
+    public interface IEntityZielAusErgebnisseSchuetzen : IEntityZielAusErgebnisseSchuetzenBase
+    {
+    }
+}
