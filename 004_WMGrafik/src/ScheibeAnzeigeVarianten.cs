@@ -8,7 +8,7 @@ namespace WM_Grafik
     }
     /// <summary>
     /// Value type: copying it out of ScheibeOptik gives an independent copy, so changes must be
-    /// made through the field itself. Unset, it holds DARSTELLUNG_2D, since that is 0.
+    /// made through the field itself. Unset, it holds EBENE_2D, since that is 0.
     /// </summary>
     public struct ScheibeAnzeigeVarianten
     {
@@ -25,8 +25,8 @@ namespace WM_Grafik
         /// <summary>
         /// Explicit values; 0 is the default of an unset field.
         /// </summary>
-        DARSTELLUNG_2D = 0,
-        DARSTELLUNG_3D = 1
+        EBENE_2D = 0,
+        KOERPER_3D = 1
     }
 
     public enum ANZEIGE_FARBEN

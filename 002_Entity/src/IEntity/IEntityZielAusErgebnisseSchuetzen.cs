@@ -7,5 +7,6 @@ namespace IEntity
     /// </summary>
     public interface IEntityZielAusErgebnisseSchuetzen : IEntityZielAusErgebnisseSchuetzenBase
     {
+        IEntityZielAusErgebnisseSchuetzenDetail Details { get; set; }
     }
 }
