@@ -17,7 +17,7 @@ using System.Windows.Forms;
 
 using Common;
 
-namespace PlainReport
+namespace ReportStandIn
 {
     public class PlainReport
     {
@@ -52,8 +52,9 @@ namespace PlainReport
         }
 
         /// <summary>
-        /// Reads one table line of a report file from the data file. Columns that are empty (or 0)
-        /// in every row are left out, so the unused result slots E1..E99 and U.. do not show.
+        /// Reads one table line of a report file from the data file, rows in the order of the first
+        /// column, then as stored. Columns that are empty (or 0) in every row are left out, so the
+        /// unused result slots E1..E99 and U.. do not show.
         /// </summary>
         public void Lesen(string sTabelle, string sDatenbank)
         {
@@ -61,8 +62,16 @@ namespace PlainReport
             string[] teile = sTabelle.Split(new char[] { ':' }, 2);
             string sName = teile[0].Trim();
             string sSpalten = teile.Length > 1 ? teile[1].Trim() : "*";
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT " + sSpalten + " FROM " + sName, new OleDbConnection(ProgramSettings.ConnectionString(sDatenbank)));
-            da.Fill(daten, sName);
+            OleDbConnection conn = new OleDbConnection(ProgramSettings.ConnectionString(sDatenbank));
+            conn.Open();
+            try
+            {
+                new OleDbDataAdapter("SELECT " + sSpalten + " FROM " + sName + " ORDER BY 1, ROWID", conn).Fill(daten, sName);
+            }
+            finally
+            {
+                conn.Close();
+            }
 
             DataTable table = daten.Tables[sName];
             if (table.Rows.Count == 0) return;
@@ -125,6 +134,7 @@ namespace PlainReport
             text.BackColor = Color.White;
             text.Font = new Font(FontFamily.GenericMonospace, 10F);
             text.Dock = DockStyle.Fill;
+            text.TabStop = false;
             text.Text = Text().Replace("\r\n", "\n").Replace("\n", "\r\n");
             return text;
         }

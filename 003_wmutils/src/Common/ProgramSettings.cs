@@ -27,7 +27,7 @@ namespace Common
             Source = tmpfile.DirectoryName + "\\KON_WMLX_DB_" + tmpfile.Name.Replace(tmpfile.Extension, ".mdb");
             object oJetEngine;
 
-            oJetEngine = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+            oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
 
 
             Parms = new object[] {connectionString,
@@ -37,7 +37,7 @@ namespace Common
             oJetEngine.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, oJetEngine, Parms);
             File.Delete(mdbfilename);
             File.Move(Source, mdbfilename);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(oJetEngine);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(oJetEngine)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oJetEngine);
             oJetEngine = null;
         }
 

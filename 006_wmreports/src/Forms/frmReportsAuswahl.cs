@@ -217,6 +217,9 @@ namespace wm_reports.Forms
 			this.ultraExplorerBar1.Name = "ultraExplorerBar1";
 			this.ultraExplorerBar1.Size = new System.Drawing.Size(491, 352);
 			this.ultraExplorerBar1.TabIndex = 3;
+			this.ultraExplorerBar1.ItemClick += new Infragistics.Win.UltraWinExplorerBar.ItemClickEventHandler(this.ultraExplorerBar1_ItemClick);
+			this.ultraExplorerBar1.ItemDoubleClick += new Infragistics.Win.UltraWinExplorerBar.ItemDoubleClickEventHandler(this.ultraExplorerBar1_ItemDoubleClick);
+			this.ultraExplorerBar1.DoubleClick += new System.EventHandler(this.ultraExplorerBar1_DoubleClick);
 			ultraExplorerBarGroup1.Text = "Schussbild";
 			ultraExplorerBarGroup2.Text = "Auswertungen";
 			// 

@@ -64,6 +64,7 @@ namespace wm_light.Forms
             this.opt3D = new RadioButton();
             this.picScheibe = new Panel();
             this.cmdSchussbildExport = new Button();
+            this.ClientSize = new Size(985, 550);
 
             Label lblWettkampf = new Label();
             lblWettkampf.Text = "Wettkampf:";
@@ -130,7 +131,6 @@ namespace wm_light.Forms
                 this.cmdVorschau, this.cmdDrucken, this.cmdSchnelldruck, this.cmdBearbeiten, this.cmdExport, this.cboExportFormat,
                 this.cmdSchnellwertung, this.cmdBerichte, this.cmdScheiben, this.dgvSchnellwertung, this.cboMaschine, this.cboPort,
                 this.chkProtokoll, this.cmdVerbinden, this.cboScheibe, this.opt2D, this.opt3D, this.picScheibe, this.cmdSchussbildExport });
-            this.ClientSize = new Size(985, 550);
             this.Name = "frmAuswertung";
             this.Text = "WM Light";
             this.FormClosing += new FormClosingEventHandler(this.frmAuswertung_FormClosing);

@@ -1,0 +1,8 @@
+// Stand-in for Crystal Reports' CrystalDecisions.Shared.OpenReportMethod.
+namespace CrystalDecisions.Shared
+{
+    public enum OpenReportMethod
+    {
+        OpenReportByTempCopy
+    }
+}
