@@ -34,6 +34,7 @@ namespace System.IO.Ports
         private readonly Queue<byte> _puffer = new Queue<byte>();
         private readonly object _io = new object();
         private FileStream _stream;
+        private int _fd;
         private Thread _leser, _melder;
         private bool _offen, _neu;
 
@@ -105,6 +106,7 @@ namespace System.IO.Ports
         {
             if (_offen) throw new InvalidOperationException("The port is already open.");
             _stream = new FileStream(PortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            _fd = _stream.SafeFileHandle.DangerousGetHandle().ToInt32();
             lock (_puffer)
             {
                 _puffer.Clear();
@@ -186,7 +188,7 @@ namespace System.IO.Ports
         {
             byte[] bytes = new byte[ReadBufferSize];
             PollFd[] fds = new PollFd[1];
-            fds[0].fd = _stream.SafeFileHandle.DangerousGetHandle().ToInt32();
+            fds[0].fd = _fd;
             fds[0].events = POLLIN;
             try
             {
@@ -211,8 +213,9 @@ namespace System.IO.Ports
                     }
                 }
             }
-            catch (IOException ex)
+            catch (Exception ex)
             {
+                // The port can't be read any more (e.g. the pty is gone): reading ends.
                 Trace.WriteLine(PortName + ": " + ex.Message);
             }
         }

@@ -1,28 +1,25 @@
-using System;
 using System.Collections.Generic;
 using Entity;
 using IEntity;
 using wm_comport;
+using wm_light.Presenter;
 using Xunit;
 
 namespace WMLight.Tests
 {
     public class NeueDatenTests
     {
-        // Through reflection while the main window's presenter is not yet in the build.
-        [FactWennTypImBuild("wm_light.Presenter.frmAuswertungPresenter")]
+        [Fact]
         public void MaschinendatenWerdenTrefferNeuesterAktiv()
         {
-            Type typ = typeof(wm_auswertung.Auswertung).Assembly.GetType("wm_light.Presenter.frmAuswertungPresenter");
-            object presenter = Activator.CreateInstance(typ, new object[] { null });
+            frmAuswertungPresenter presenter = new frmAuswertungPresenter(null);
             List<IEntityTreffer> treffer = new List<IEntityTreffer>();
-            Action<string> neueDaten = sDaten => typ.GetMethod("NeueDaten").Invoke(presenter, new object[] { sDaten, treffer });
             try
             {
                 // A SAM4000 record replaces the hits by its shots.
                 COMPortUtils.Instance.Auswertemaschine = COMPortUtils.AUSWERTUNGS_MASCHINE.SAM4000;
-                neueDaten(SAM4000DatenTests.Satz);
-                neueDaten(SAM4000DatenTests.Satz);
+                presenter.NeueDaten(SAM4000DatenTests.Satz, treffer);
+                presenter.NeueDaten(SAM4000DatenTests.Satz, treffer);
                 Assert.Equal(2, treffer.Count);
                 Assert.Equal(150, treffer[0].X);
                 Assert.Equal(-200, treffer[0].Y);
@@ -34,7 +31,7 @@ namespace WMLight.Tests
 
                 // A Röhm LTS text adds one shot, the new active one.
                 COMPortUtils.Instance.Auswertemaschine = COMPortUtils.AUSWERTUNGS_MASCHINE.ROEHM_LTS;
-                neueDaten(RoehmSchussTests.Lesen(RoehmSchussTests.Rahmen(3, 4, 2, 0, 0, "Meier")).StringDaten);
+                presenter.NeueDaten(RoehmSchussTests.Lesen(RoehmSchussTests.Rahmen(3, 4, 2, 0, 0, "Meier")).StringDaten, treffer);
                 Assert.Equal(3, treffer.Count);
                 Assert.Equal(30, treffer[2].X);
                 Assert.Equal(40, treffer[2].Y);

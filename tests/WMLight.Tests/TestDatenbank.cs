@@ -14,7 +14,7 @@ namespace WMLight.Tests
         public TestDatenbank(string vorlage)
         {
             Datei = Path.Combine(Path.GetTempPath(), "WMLightTest_" + Guid.NewGuid().ToString("N") + ".mdb");
-            Sqlite3(Datei, File.ReadAllText(SqlDatei(vorlage), Encoding.UTF8));
+            Sqlite3(Datei, File.ReadAllText(RepoDatei("System/" + vorlage + ".sql"), Encoding.UTF8));
         }
 
         public string Datei { get; private set; }
@@ -40,16 +40,17 @@ namespace WMLight.Tests
         }
 
         /// <summary>
-        /// System/&lt;Vorlage&gt;.sql im ersten Ordner oberhalb des Testausgabeordners, der sie hat.
+        /// Eine Datei des Repos (z. B. System/&lt;Vorlage&gt;.sql) im ersten Ordner oberhalb des
+        /// Testausgabeordners, der sie hat.
         /// </summary>
-        private static string SqlDatei(string vorlage)
+        internal static string RepoDatei(string pfad)
         {
             for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null; d = d.Parent)
             {
-                string datei = Path.Combine(Path.Combine(d.FullName, "System"), vorlage + ".sql");
+                string datei = Path.Combine(d.FullName, pfad);
                 if (File.Exists(datei)) return datei;
             }
-            throw new FileNotFoundException("System/" + vorlage + ".sql nicht gefunden");
+            throw new FileNotFoundException(pfad + " nicht gefunden");
         }
 
         public void Dispose()

@@ -266,9 +266,18 @@ namespace wm_light.Forms
                 _presenter.Trennen(NeueDaten);
                 this.cmdVerbinden.Text = "Verbinden";
             }
-            else if (_presenter.Verbinden((COMPortUtils.AUSWERTUNGS_MASCHINE)this.cboMaschine.SelectedItem, this.cboPort.Text, this.chkProtokoll.Checked, NeueDaten))
+            else
             {
-                this.cmdVerbinden.Text = "Trennen";
+                try
+                {
+                    if (_presenter.Verbinden((COMPortUtils.AUSWERTUNGS_MASCHINE)this.cboMaschine.SelectedItem, this.cboPort.Text, this.chkProtokoll.Checked, NeueDaten))
+                        this.cmdVerbinden.Text = "Trennen";
+                }
+                catch (Exception ex)
+                {
+                    _presenter.Trennen(NeueDaten);
+                    MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 

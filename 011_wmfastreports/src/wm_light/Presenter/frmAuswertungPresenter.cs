@@ -22,6 +22,7 @@ namespace wm_light.Presenter
     public class frmAuswertungPresenter
     {
         private readonly frmAuswertungIView _view;
+        private COMPortRoehmLTS.COMPortNewStringDaten _roehmDaten;
 
         public frmAuswertungPresenter(frmAuswertungIView view)
         {
@@ -141,7 +142,8 @@ namespace wm_light.Presenter
                 return COMPortSAM4000.Instance.OpenCOMPort(sPort);
             }
             COMPortRoehmLTS.Instance.Protokoll = bProtokoll;
-            COMPortRoehmLTS.Instance.OnNewStringDaten += new COMPortRoehmLTS.COMPortNewStringDaten(datenHandler);
+            _roehmDaten = new COMPortRoehmLTS.COMPortNewStringDaten(datenHandler);
+            COMPortRoehmLTS.Instance.OnNewStringDaten += _roehmDaten;
             return COMPortRoehmLTS.Instance.OpenCOMPort(sPort);
         }
 
@@ -153,7 +155,7 @@ namespace wm_light.Presenter
                 COMPortSAM4000.Instance.CloseCOMPort();
                 return;
             }
-            COMPortRoehmLTS.Instance.OnNewStringDaten -= new COMPortRoehmLTS.COMPortNewStringDaten(datenHandler);
+            COMPortRoehmLTS.Instance.OnNewStringDaten -= _roehmDaten;
             COMPortRoehmLTS.Instance.CloseCOMPort();
         }
 
