@@ -676,7 +676,7 @@ namespace wm_auswertung
                 sTempDatei = Path.GetTempFileName();
                 File.Delete(sTempDatei);
                 FileInfo file = new FileInfo(sTempDatei);
-                sTempDatei = file.DirectoryName + "\\KON_WMLX_" + file.Name.Replace(file.Extension, sDateiErw);
+                sTempDatei = file.DirectoryName + Path.DirectorySeparatorChar + "KON_WMLX_" + file.Name.Replace(file.Extension, sDateiErw);
 
                 sZielDatei = sTempDatei;
             }
@@ -762,7 +762,7 @@ namespace wm_auswertung
             FileInfo file1 = new FileInfo(sTempDatei);
             // The extension of the first temp name is replaced here; both come from
             // GetTempFileName, so they have the same extension.
-            sTempDatei = file1.DirectoryName + "\\KON_WMLX_" + file1.Name.Replace(file.Extension, ".jpg");
+            sTempDatei = file1.DirectoryName + Path.DirectorySeparatorChar + "KON_WMLX_" + file1.Name.Replace(file.Extension, ".jpg");
 
             Bitmap image = new Bitmap(500, 500, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
 

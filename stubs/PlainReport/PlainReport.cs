@@ -136,7 +136,31 @@ namespace ReportStandIn
             text.Dock = DockStyle.Fill;
             text.TabStop = false;
             text.Text = Text().Replace("\r\n", "\n").Replace("\n", "\r\n");
-            return text;
+            string bild = Bild();
+            if (bild == null) return text;
+            // A Schussbild report names its shot picture: it is shown beside the text.
+            PictureBox pic = new PictureBox();
+            pic.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(bild)));
+            pic.SizeMode = PictureBoxSizeMode.Zoom;
+            pic.Dock = DockStyle.Right;
+            pic.Width = 500;
+            Panel panel = new Panel();
+            panel.Dock = DockStyle.Fill;
+            panel.Controls.Add(text);
+            panel.Controls.Add(pic);
+            return panel;
+        }
+
+        /// <summary>
+        /// The first value that names an existing .jpg file, or null.
+        /// </summary>
+        private string Bild()
+        {
+            foreach (DataTable table in daten.Tables)
+                foreach (DataRow row in table.Rows)
+                    foreach (object o in row.ItemArray)
+                        if (Wert(o).EndsWith(".jpg") && File.Exists(Wert(o))) return Wert(o);
+            return null;
         }
 
         public void SchreibeHtml(string sDatei)

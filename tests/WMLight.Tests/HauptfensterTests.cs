@@ -27,7 +27,7 @@ namespace WMLight.Tests
     /// </summary>
     public class HauptfensterTests
     {
-        private class Ansicht : frmAuswertungIView
+        internal class Ansicht : frmAuswertungIView
         {
             public IList<IEntityReportsWMLight> Setups { get; set; }
             public IEntityReportsWMLight AktuellesSetup { get; set; }
