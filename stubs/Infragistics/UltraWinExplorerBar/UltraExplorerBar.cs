@@ -1,7 +1,7 @@
 // Stand-in for the Infragistics control of the same name
 // (Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar), built on plain WinForms: a scrolling Panel
 // that stacks its groups, each a header above a list of its items (see UltraExplorerBarGroup). One
-// item of the whole bar is checked at a time.
+// item of the whole bar is checked at a time, and it is also the active item.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
     public class UltraExplorerBar : Panel, ISupportInitialize
     {
         private UltraExplorerBarItem checkedItem;
-        private UltraExplorerBarItem activeItem;
 
         public UltraExplorerBar()
         {
@@ -47,11 +46,14 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public UltraExplorerBarViewStyle ViewStyle { get; set; }
 
         /// <summary>
-        /// The item the user last clicked or chose; null before that and after its group is cleared.
+        /// The checked item, whether the user chose it or the code set CheckedItem (what the real
+        /// control does there is not known): frmScheibenSetup checks the item of the target it
+        /// loads and then names ActiveItem in its delete question for that same target, which
+        /// works only if the two are one.
         /// </summary>
         public UltraExplorerBarItem ActiveItem
         {
-            get { return activeItem; }
+            get { return checkedItem; }
         }
 
         /// <summary>
@@ -83,7 +85,6 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         internal void ItemChosen(UltraExplorerBarItem item)
         {
-            activeItem = item;
             CheckedItem = item;
         }
 
@@ -102,12 +103,11 @@ namespace Infragistics.Win.UltraWinExplorerBar
         }
 
         /// <summary>
-        /// Forgets the checked and active item when they were taken out of their group.
+        /// Forgets the checked item when it was taken out of its group.
         /// </summary>
         internal void ItemsRemoved()
         {
             if (checkedItem != null && checkedItem.Group == null) checkedItem = null;
-            if (activeItem != null && activeItem.Group == null) activeItem = null;
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

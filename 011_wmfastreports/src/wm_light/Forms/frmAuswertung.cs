@@ -154,8 +154,13 @@ namespace wm_light.Forms
             this.cboPort.Items.AddRange(COMPortSAM4000.Instance.COMPortNamen());
             this.cboScheibe.DisplayMember = "ScheibenName";
             this.cboScheibe.ValueMember = "ID";
-            this.cboScheibe.DataSource = BLFactoryScheibenSetup.GetBLScheiben(ProgramSettings.Instance.GetScheibenSetupDb()).GetListeItems("", "ID");
+            LadeScheiben();
             _presenter.LadeSetups();
+        }
+
+        private void LadeScheiben()
+        {
+            this.cboScheibe.DataSource = BLFactoryScheibenSetup.GetBLScheiben(ProgramSettings.Instance.GetScheibenSetupDb()).GetListeItems("", "ID");
         }
 
         #endregion
@@ -256,6 +261,7 @@ namespace wm_light.Forms
         private void cmdScheiben_Click(object sender, EventArgs e)
         {
             GrafikScheibe.AnzeigenSetupDialog();
+            LadeScheiben();
             this.picScheibe.Invalidate();
         }
 
