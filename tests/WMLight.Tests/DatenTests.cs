@@ -111,19 +111,8 @@ namespace WMLight.Tests
             }
         }
 
-        [FactWennTypImBuild("wm_reports.wm_reports")]
-        public void WmReportsLoeschtBilderUndDatenbank()
-        {
-            ReportDateienLoeschen("wm_reports.wm_reports");
-        }
-
-        [FactWennTypImBuild("wm_fastreports.wm_fastreports")]
+        [Fact]
         public void WmFastreportsLoeschtBilderUndDatenbank()
-        {
-            ReportDateienLoeschen("wm_fastreports.wm_fastreports");
-        }
-
-        private static void ReportDateienLoeschen(string typ)
         {
             using (TestDatenbank ergebnis = new TestDatenbank("Auswertung"))
             {
@@ -136,7 +125,7 @@ namespace WMLight.Tests
                 IEntityZielAusSchussbildDaten daten = new EntityZielAusSchussbildDaten { BildDateiName = bildDaten };
                 BLFactoryZielAuswertung.GetBLZielAusSchussbildDaten(ergebnis.Datei).Save(ref daten);
 
-                typeof(Auswertung).Assembly.GetType(typ).GetMethod("DeleteReportDateien").Invoke(null, new object[] { ergebnis.Datei });
+                wm_fastreports.wm_fastreports.DeleteReportDateien(ergebnis.Datei);
 
                 Assert.False(File.Exists(bildGesamt));
                 Assert.False(File.Exists(bildDaten));
