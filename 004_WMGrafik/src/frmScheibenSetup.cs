@@ -302,7 +302,7 @@ namespace WM_Grafik
         /// </summary>
         private void cmdUebernehmen_Click(object sender, EventArgs e)
         {
-            _presenter.Speichern(scheibe.ScheibeID);
+            _presenter.Speichern(_presenter.AktScheibenID);
             picScheibe.Invalidate();
             ultraTabControl1.SelectedTab = ultraTabPageControl1.Tab;
         }
@@ -321,7 +321,7 @@ namespace WM_Grafik
         /// </summary>
         private void cmdOK_Click(object sender, EventArgs e)
         {
-            _presenter.Speichern(scheibe.ScheibeID);
+            _presenter.Speichern(_presenter.AktScheibenID);
             picScheibe.Invalidate();
             this.Dispose();
         }

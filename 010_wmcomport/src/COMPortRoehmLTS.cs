@@ -246,6 +246,7 @@ namespace wm_comport
             COMPort.DataBits = 8;
             COMPort.StopBits = StopBits.One;
             COMPort.Parity = Parity.None;
+            COMPort.Encoding = System.Text.Encoding.GetEncoding(28591);
         }
         //===================================================
         public void com_DataReceived (object sender, SerialDataReceivedEventArgs e)

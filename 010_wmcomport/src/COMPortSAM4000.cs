@@ -247,6 +247,7 @@ namespace wm_comport
             _com.DataBits = 8;
             _com.StopBits = StopBits.One;
             _com.Parity = Parity.None;
+            _com.Encoding = System.Text.Encoding.GetEncoding(28591);
         }
         //===================================================
         public void com_DataReceived (object sender, SerialDataReceivedEventArgs e)

@@ -58,10 +58,8 @@ namespace System.IO.Ports
         public int WriteTimeout { get; set; } = -1;
         public int ReceivedBytesThreshold { get; set; } = 1;
 
-        // One byte per char, 0x00..0xFF (ISO-8859-1). The real default, ASCII, would send the SAM4000
-        // commands 0xB0, 0xB1, 0xB2 (SAM_INAKTIV, SAM_AKTIV_BARCODE, SAM_AKTIV) as '?' (0x3F); with
-        // Latin-1 they reach the machine as the bytes B0 B1 B2, and every received byte is one char.
-        public Encoding Encoding { get; set; } = Encoding.GetEncoding(28591);
+        // As the real port: ASCII until the driver sets another encoding.
+        public Encoding Encoding { get; set; } = Encoding.ASCII;
 
         public bool IsOpen
         {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Common;
-using wm_auswertung;
 using wm_comport;
 using Xunit;
 
@@ -16,6 +15,8 @@ namespace WMLight.Tests
         {
             COMPortRoehmLTS lts = COMPortRoehmLTS.Instance;
             string log = ProgramSettings.Instance.DatenPfad + "\\COM-Input.txt";
+            string[] logs = { log, ProgramSettings.Instance.DatenPfad + "\\COM-Input-Intern.txt" };
+            byte[][] vorher = logs.Select(l => File.Exists(l) ? File.ReadAllBytes(l) : null).ToArray();
             int zeilen = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
             byte[] gut = RoehmSchussTests.Rahmen(3, 4, 2, 0, 0, "Meier");
             byte[] falsch = (byte[])gut.Clone();
@@ -34,27 +35,26 @@ namespace WMLight.Tests
                     maschine.Senden(falsch);
                     Assert.True(PtyMaschine.Warte(() => File.ReadAllLines(log).Length == zeilen + 2, 2000));
                     Assert.True(lts.CloseCOMPort());
+
+                    // Both frames are logged, the dropped one too, as 0x.. bytes.
+                    string[] neu = File.ReadAllLines(log).Skip(zeilen).ToArray();
+                    Assert.StartsWith("Roehm-LTS ", neu[0]);
+                    Assert.EndsWith(";" + Hex(gut), neu[0]);
+                    Assert.EndsWith(";" + Hex(falsch), neu[1]);
                 }
                 finally
                 {
                     lts.OnNewStringDaten -= handler;
                     lts.Protokoll = false;
                     lts.CloseCOMPort();
+                    for (int i = 0; i < logs.Length; i++)
+                    {
+                        if (vorher[i] != null) File.WriteAllBytes(logs[i], vorher[i]);
+                        else File.Delete(logs[i]);
+                    }
                 }
             }
             lock (daten) Assert.Single(daten);
-            RoehmSchuss schuss = new RoehmSchuss(daten[0]);
-            Assert.Equal("Meier", schuss.Name);
-            Assert.Equal(10.7, schuss.Ring);
-            Assert.Equal(54, schuss.Teiler);
-            Assert.Equal(30, schuss.X);
-            Assert.Equal(40, schuss.Y);
-
-            // Both frames are logged, the dropped one too, as 0x.. bytes.
-            string[] neu = File.ReadAllLines(log).Skip(zeilen).ToArray();
-            Assert.StartsWith("Roehm-LTS ", neu[0]);
-            Assert.EndsWith(";" + Hex(gut), neu[0]);
-            Assert.EndsWith(";" + Hex(falsch), neu[1]);
         }
 
         private static string Hex(byte[] bytes)

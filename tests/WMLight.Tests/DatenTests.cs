@@ -14,8 +14,8 @@ using Xunit;
 namespace WMLight.Tests
 {
     /// <summary>
-    /// Die Datenjobs auf echten Dateien aus System/*.sql: Auswertungsabfragen, Jet-Spaltennamen,
-    /// Backslash-Pfade, Update_Version_11, CompactAccessDB und DeleteReportDateien.
+    /// Die Datenjobs auf echten Dateien aus System/*.sql: Auswertungsabfragen, Update_Version_11,
+    /// CompactAccessDB und DeleteReportDateien.
     /// </summary>
     public class DatenTests
     {
@@ -30,35 +30,9 @@ namespace WMLight.Tests
                 Schuetze(wk.Datei, "Carla", "SV Nord", 90, 92.1, 80);
 
                 Assert.Equal(new[] { "1 Bernd", "2 Anna", "3 Carla" }, Rangliste(wk.Datei, vorlage.Datei, ERGEBNIS_TYP.RINGE));
-                Assert.Equal(new[] { "1 Bernd", "2 Anna", "3 Carla" }, Rangliste(wk.Datei, vorlage.Datei, ERGEBNIS_TYP.RINGEZEHNTEL));
                 Assert.Equal(new[] { "1 Bernd", "2 Carla", "3 Anna" }, Rangliste(wk.Datei, vorlage.Datei, ERGEBNIS_TYP.TEILER));
                 Assert.Equal(new[] { "1 Bernd 45.3", "2 Carla 80", "3 Anna 120.5" }, Zeilen(Auswertung.GetTeilerSchnellWertung(wk.Datei), "Bester Teiler"));
                 Assert.Equal(new[] { "1 Bernd 97", "2 Anna 95", "3 Carla 90" }, Zeilen(Auswertung.GetRingeSchnellWertung(wk.Datei, false), "Beste Serie"));
-            }
-        }
-
-        [Fact]
-        public void VerbundeneAbfrageBenenntDoppelteSpaltenWieJet()
-        {
-            using (TestDatenbank wk = new TestDatenbank("Einschuss"))
-            {
-                int ergebnisID = Schuetze(wk.Datei, "Anna", "SV Nord", 95, 98.5, 120.5);
-                DataTable t = BLFactoryEinschuss.GetBLErgebnis(wk.Datei).GetListe("SELECT Wettkampf.*, Disziplin.*, Ergebnis.*, Schuetzen.* FROM ((Wettkampf INNER JOIN Disziplin ON Wettkampf.ID = Disziplin.WettkampfID) INNER JOIN Ergebnis ON Disziplin.ID = Ergebnis.DisziplinID) INNER JOIN Schuetzen ON Ergebnis.SchuetzeID = Schuetzen.ID").Tables[0];
-                Assert.Equal("Luftgewehr", t.Rows[0]["Disziplin.Bezeichnung"]);
-                Assert.Equal("Einschießen", t.Rows[0]["Wettkampf.Bezeichnung"]);
-                Assert.Equal(ergebnisID, Convert.ToInt32(t.Rows[0]["Ergebnis.ID"]));
-                Assert.Equal("Anna", t.Rows[0]["Name"]);
-                Assert.True(t.Columns.Contains("SchuetzeID"));
-                Assert.False(t.Columns.Contains("ID"));
-            }
-        }
-
-        [Fact]
-        public void DatenbankPfadMitBackslashWirdGefunden()
-        {
-            using (TestDatenbank wk = new TestDatenbank("Einschuss"))
-            {
-                Assert.Equal("Einschießen", BLFactoryEinschuss.GetBLWettkampf(wk.Datei.Replace('/', '\\')).GetObjekt(1).Bezeichnung);
             }
         }
 

@@ -15,6 +15,8 @@ using wm_auswertung;
 using wm_light.Forms;
 using wm_light.Presenter;
 using wm_light.Views;
+using wm_reports.Forms;
+using Infragistics.Win.UltraWinExplorerBar;
 using Xunit;
 
 using Ausgabe = wm_fastreports.wm_fastreports.ReportZielAusgabe;
@@ -22,7 +24,7 @@ using Ausgabe = wm_fastreports.wm_fastreports.ReportZielAusgabe;
 namespace WMLight.Tests
 {
     /// <summary>
-    /// Issue 4: the main window and its presenter on README's example competition
+    /// The main window and its presenter on README's example competition
     /// (examples/Beispiel.sql: six shooters of SV Adler and SG Tell, ten shots each, teams of three).
     /// </summary>
     public class HauptfensterTests
@@ -147,6 +149,30 @@ namespace WMLight.Tests
                 });
                 presenter.Auswerten(auswahl, Ausgabe.DESIGN, "");
                 Assert.StartsWith("Meine Rangliste", File.ReadAllText(auswahl.ReportDatei));
+                Assert.Equal(ergebnisse, Directory.GetFiles(Path.GetTempPath(), "KON_WMLX_*.mdb"));
+            }
+        }
+
+        [Fact]
+        public void BerichteZeigtDenGewaehltenBerichtUndLaesstKeinErgebnisZurueck()
+        {
+            using (new Programmordner())
+            using (TestDatenbank wk = Beispiel())
+            {
+                frmAuswertungPresenter presenter = Presenter("Schützen Ringe");
+                string[] ergebnisse = Directory.GetFiles(Path.GetTempPath(), "KON_WMLX_*.mdb");
+                string text = null;
+                Dialoge.Bei(f => f is frmReportsAuswahl, f =>
+                {
+                    ListBox liste = Dialoge.Alle<ListBox>(f).Single(l => l.Items.Cast<UltraExplorerBarItem>().Any(i => i.Text == "Ergebnisliste Schützen"));
+                    int index = liste.Items.Cast<UltraExplorerBarItem>().ToList().FindIndex(i => i.Text == "Ergebnisliste Schützen");
+                    Dialoge.Klick(liste, index, false);
+                    Dialoge.Klick(liste, index, true);
+                });
+                Dialoge.Bei(f => f is frmReport, f => { text = Dialoge.Alle<TextBox>(f).Single().Text; f.Close(); });
+                presenter.Berichte(presenter.Einstellungen(wk.Datei));
+
+                Assert.Matches(@"1\s+Carla Maier\s+SV Adler\s+94", text);
                 Assert.Equal(ergebnisse, Directory.GetFiles(Path.GetTempPath(), "KON_WMLX_*.mdb"));
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Common;
 
@@ -8,35 +9,40 @@ namespace WMLight.Tests
     /// The program's folders as the start leaves them, for the time of a test: fresh user copies of
     /// AwListenReports.mdb and ScheibenSetup.mdb (the person's files are put back afterwards), and
     /// the report files and the evaluation template in SystemPfad, which under the test runner is
-    /// the runner's own folder.
+    /// the runner's own folder (what was there before is put back, what was not is removed).
     /// </summary>
     internal sealed class Programmordner : IDisposable
     {
-        private readonly string[] dateien = { ProgramSettings.Instance.GetAwListenReportsDb(), ProgramSettings.Instance.GetScheibenSetupDb() };
-        private readonly byte[][] vorher = new byte[2][];
+        private readonly Dictionary<string, byte[]> vorher = new Dictionary<string, byte[]>();
+        private readonly string system = ProgramSettings.Instance.SystemPfad;
+        private readonly bool reportsDa;
 
         public Programmordner()
         {
-            string[] vorlagen = { "AwListenReports", "ScheibenSetup" };
-            for (int i = 0; i < dateien.Length; i++)
-            {
-                vorher[i] = File.Exists(dateien[i]) ? File.ReadAllBytes(dateien[i]) : null;
-                using (TestDatenbank db = new TestDatenbank(vorlagen[i])) File.Copy(db.Datei, dateien[i], true);
-            }
-            string system = ProgramSettings.Instance.SystemPfad;
-            using (TestDatenbank db = new TestDatenbank("Auswertung")) File.Copy(db.Datei, system + "Auswertung.mdb", true);
+            using (TestDatenbank db = new TestDatenbank("AwListenReports")) Kopiere(db.Datei, ProgramSettings.Instance.GetAwListenReportsDb());
+            using (TestDatenbank db = new TestDatenbank("ScheibenSetup")) Kopiere(db.Datei, ProgramSettings.Instance.GetScheibenSetupDb());
+            reportsDa = Directory.Exists(system + "Reports");
             Directory.CreateDirectory(system + "Reports");
+            using (TestDatenbank db = new TestDatenbank("Auswertung")) Kopiere(db.Datei, system + "Auswertung.mdb");
+            using (TestDatenbank db = new TestDatenbank("AwListenReports")) Kopiere(db.Datei, system + "AwListenReports.mdb");
             foreach (string bericht in Directory.GetFiles(Path.GetDirectoryName(Ergebnisdaten.Bericht("x"))))
-                File.Copy(bericht, system + "Reports/" + Path.GetFileName(bericht), true);
+                Kopiere(bericht, system + "Reports/" + Path.GetFileName(bericht));
+        }
+
+        private void Kopiere(string quelle, string ziel)
+        {
+            vorher[ziel] = File.Exists(ziel) ? File.ReadAllBytes(ziel) : null;
+            File.Copy(quelle, ziel, true);
         }
 
         public void Dispose()
         {
-            for (int i = 0; i < dateien.Length; i++)
+            foreach (KeyValuePair<string, byte[]> datei in vorher)
             {
-                if (vorher[i] != null) File.WriteAllBytes(dateien[i], vorher[i]);
-                else File.Delete(dateien[i]);
+                if (datei.Value != null) File.WriteAllBytes(datei.Key, datei.Value);
+                else File.Delete(datei.Key);
             }
+            if (!reportsDa) Directory.Delete(system + "Reports");
         }
     }
 }

@@ -21,7 +21,7 @@ using Reports = wm_reports.wm_reports;
 namespace WMLight.Tests
 {
     /// <summary>
-    /// Issue 6: the report picker, the viewer, print and export of wm_reports on the Crystal stand-in.
+    /// The report picker, the viewer, print and export of wm_reports on the Crystal stand-in.
     /// </summary>
     public class ReportsTests
     {

@@ -20,7 +20,7 @@ using Xunit;
 namespace WMLight.Tests
 {
     /// <summary>
-    /// Issue 5: the target setup dialog, opened as the main window's "Scheiben…" button opens it, on
+    /// The target setup dialog, opened as the main window's "Scheiben…" button opens it, on
     /// fresh copies of ScheibenSetup.mdb (1 Luftgewehr 10m, 2 Luftpistole 10m), and the GrafikScheibe
     /// drawing rules its preview rests on.
     /// </summary>
@@ -141,10 +141,15 @@ namespace WMLight.Tests
             using (new Programmordner())
             {
                 string farbe = null;
+                string rowGuid = Scheiben().GetObjekt(2).RowGUID;
                 Setup(f =>
                 {
+                    // Drawn with the first target, then the second is picked with the preview hidden.
+                    Punkt(f, 0, 0);
                     Reiter(f, 1);
+                    Dialoge.Klick(Liste(f), 1, false);
                     Feld<TextBox>(f, "txtScheibenAnzRinge").Text = "9";
+                    Knopf(f, "cmdUebernehmen");
                     Reiter(f, 2);
                     Dialoge.Bei(d => !(d is frmScheibenSetup), d =>
                     {
@@ -158,9 +163,10 @@ namespace WMLight.Tests
                     Knopf(f, "cmdCancel");
                 });
                 Assert.NotEqual("White", farbe);
+                IEntityScheiben gespeichert = Scheiben().GetObjekt(2);
+                Assert.Equal(new object[] { rowGuid, 9, farbe, 3 }, new object[] { gespeichert.RowGUID, gespeichert.ScheibenAnzRinge, gespeichert.ScheibenForeColor, gespeichert.ScheibenLineWidth });
                 Setup(f =>
                 {
-                    Assert.Equal(new object[] { 9, farbe, 3 }, new object[] { f.ScheibenAnzRinge, f.ScheibenForeColor, f.ScheibenLineWidth });
                     Reiter(f, 1);
                     Feld<TextBox>(f, "txtScheibenAnzRinge").Text = "8";
                     Knopf(f, "cmdOK");
@@ -190,10 +196,12 @@ namespace WMLight.Tests
                     Assert.Equal(3, Liste(f).Items.Count);
                     Assert.Equal("Kopie von Luftgewehr 10m", bar.CheckedItem.Text);
                     Assert.Equal(new object[] { "Kopie von Luftgewehr 10m", 50f }, new object[] { f.ScheibenName, f.ScheibenGesDurch });
+                    Punkt(f, 0, 0);
                     Antwort(DialogResult.Yes);
                     Knopf(f, "cmdDelete");
                     Assert.Equal(2, Liste(f).Items.Count);
                     Assert.Equal("Luftgewehr 10m", bar.CheckedItem.Text);
+                    Knopf(f, "cmdUebernehmen");
                 });
                 Assert.Equal(new[] { "Luftgewehr 10m", "Luftpistole 10m" }, Scheiben().GetListeItems("", "ID").Select(s => s.ScheibenName));
             }

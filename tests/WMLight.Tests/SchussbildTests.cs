@@ -18,7 +18,7 @@ using Ausgabe = wm_fastreports.wm_fastreports.ReportZielAusgabe;
 namespace WMLight.Tests
 {
     /// <summary>
-    /// Issue 7: the Schussbild evaluation and PrintExportSchussbild on the hits the main window
+    /// The Schussbild evaluation and PrintExportSchussbild on the hits the main window
     /// shows, drawn on target 1 of ScheibenSetup.
     /// </summary>
     public class SchussbildTests

@@ -132,6 +132,7 @@ namespace wm_light.Forms
                 this.cmdSchnellwertung, this.cmdBerichte, this.cmdScheiben, this.dgvSchnellwertung, this.cboMaschine, this.cboPort,
                 this.chkProtokoll, this.cmdVerbinden, this.cboScheibe, this.opt2D, this.opt3D, this.picScheibe, this.cmdSchussbildExport });
             this.Name = "frmAuswertung";
+            this.StartPosition = FormStartPosition.Manual;
             this.Text = "WM Light";
             this.FormClosing += new FormClosingEventHandler(this.frmAuswertung_FormClosing);
         }
@@ -240,7 +241,7 @@ namespace wm_light.Forms
             {
                 ziel = this.cboExportFormat.SelectedItem;
                 SaveFileDialog dlg = new SaveFileDialog();
-                dlg.InitialDirectory = ProgramSettings.Instance.ExportPfad;
+                dlg.InitialDirectory = ProgramSettings.Instance.ExportPfad.Replace('\\', Path.DirectorySeparatorChar);
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 sExportDatei = dlg.FileName;
             }
@@ -302,7 +303,7 @@ namespace wm_light.Forms
         private void cmdSchussbildExport_Click(object sender, EventArgs e)
         {
             SaveFileDialog dlg = new SaveFileDialog();
-            dlg.InitialDirectory = ProgramSettings.Instance.ExportPfad;
+            dlg.InitialDirectory = ProgramSettings.Instance.ExportPfad.Replace('\\', Path.DirectorySeparatorChar);
             dlg.Filter = "JPG|*.jpg|BMP|*.bmp|PNG|*.png|GIF|*.gif|TIFF|*.tif";
             if (dlg.ShowDialog(this) != DialogResult.OK) return;
             Auswertungeinsstellungen auswahl = new Auswertungeinsstellungen();

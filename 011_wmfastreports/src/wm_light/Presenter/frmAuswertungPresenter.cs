@@ -100,7 +100,9 @@ namespace wm_light.Presenter
 
         /// <summary>
         /// Report picker of wm_reports: the current evaluation runs with the chosen report's
-        /// template database and is shown with wm_reports. Abbrechen does nothing.
+        /// template database and is shown with wm_reports; the result database and its pictures are
+        /// deleted when the viewer closes (as in Auswerten, the shooters' photos stay). Abbrechen
+        /// does nothing.
         /// </summary>
         public void Berichte(Auswertungeinsstellungen auswahl)
         {
@@ -111,6 +113,7 @@ namespace wm_light.Presenter
             string sErgebnisDatei;
             Auswertung.Wettkampfauswertung(_view.AktuellesSetup, auswahl, out sErgebnisDatei);
             wm_reports.wm_reports.ShowReport(auswahl.ReportDatei, sErgebnisDatei);
+            wm_fastreports.wm_fastreports.DeleteReportDateien(sErgebnisDatei);
         }
 
         /// <summary>
@@ -135,7 +138,6 @@ namespace wm_light.Presenter
         public bool Verbinden(COMPortUtils.AUSWERTUNGS_MASCHINE maschine, string sPort, bool bProtokoll, COMPortSAM4000.COMPortNewStringDaten datenHandler)
         {
             COMPortUtils.Instance.Auswertemaschine = maschine;
-            COMPortUtils.Instance.ProtokollSchreiben = bProtokoll;
             if (maschine == COMPortUtils.AUSWERTUNGS_MASCHINE.SAM4000)
             {
                 COMPortSAM4000.Instance.OnNewStringDaten += datenHandler;
