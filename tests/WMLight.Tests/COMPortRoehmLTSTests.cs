@@ -15,16 +15,17 @@ namespace WMLight.Tests
         {
             COMPortRoehmLTS lts = COMPortRoehmLTS.Instance;
             string log = ProgramSettings.Instance.DatenPfad + "\\COM-Input.txt";
-            string[] logs = { log, ProgramSettings.Instance.DatenPfad + "\\COM-Input-Intern.txt" };
-            byte[][] vorher = logs.Select(l => File.Exists(l) ? File.ReadAllBytes(l) : null).ToArray();
             int zeilen = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
             byte[] gut = RoehmSchussTests.Rahmen(3, 4, 2, 0, 0, "Meier");
             byte[] falsch = (byte[])gut.Clone();
             falsch[0] = 0x01;
             List<string> daten = new List<string>();
             COMPortRoehmLTS.COMPortNewStringDaten handler = s => { lock (daten) daten.Add(s); };
+            using (Programmordner ordner = new Programmordner())
             using (PtyMaschine maschine = new PtyMaschine("roehm"))
             {
+                ordner.Merke(log);
+                ordner.Merke(ProgramSettings.Instance.DatenPfad + "\\COM-Input-Intern.txt");
                 lts.OnNewStringDaten += handler;
                 lts.Protokoll = true;
                 try
@@ -47,11 +48,6 @@ namespace WMLight.Tests
                     lts.OnNewStringDaten -= handler;
                     lts.Protokoll = false;
                     lts.CloseCOMPort();
-                    for (int i = 0; i < logs.Length; i++)
-                    {
-                        if (vorher[i] != null) File.WriteAllBytes(logs[i], vorher[i]);
-                        else File.Delete(logs[i]);
-                    }
                 }
             }
             lock (daten) Assert.Single(daten);

@@ -16,7 +16,6 @@ using wm_light.Forms;
 using wm_light.Presenter;
 using wm_light.Views;
 using wm_reports.Forms;
-using Infragistics.Win.UltraWinExplorerBar;
 using Xunit;
 
 using Ausgabe = wm_fastreports.wm_fastreports.ReportZielAusgabe;
@@ -164,10 +163,10 @@ namespace WMLight.Tests
                 string text = null;
                 Dialoge.Bei(f => f is frmReportsAuswahl, f =>
                 {
-                    ListBox liste = Dialoge.Alle<ListBox>(f).Single(l => l.Items.Cast<UltraExplorerBarItem>().Any(i => i.Text == "Ergebnisliste Schützen"));
-                    int index = liste.Items.Cast<UltraExplorerBarItem>().ToList().FindIndex(i => i.Text == "Ergebnisliste Schützen");
-                    Dialoge.Klick(liste, index, false);
-                    Dialoge.Klick(liste, index, true);
+                    // Group Auswertungen, first entry: "Ergebnisliste Schützen".
+                    ListBox liste = Dialoge.Alle<ListBox>(f).ElementAt(1);
+                    Dialoge.Klick(liste, 0, false);
+                    Dialoge.Klick(liste, 0, true);
                 });
                 Dialoge.Bei(f => f is frmReport, f => { text = Dialoge.Alle<TextBox>(f).Single().Text; f.Close(); });
                 presenter.Berichte(presenter.Einstellungen(wk.Datei));

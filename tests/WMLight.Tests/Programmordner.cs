@@ -7,9 +7,9 @@ namespace WMLight.Tests
 {
     /// <summary>
     /// The program's folders as the start leaves them, for the time of a test: fresh user copies of
-    /// AwListenReports.mdb and ScheibenSetup.mdb (the person's files are put back afterwards), and
-    /// the report files and the evaluation template in SystemPfad, which under the test runner is
-    /// the runner's own folder (what was there before is put back, what was not is removed).
+    /// AwListenReports.mdb and ScheibenSetup.mdb, and the report files, the evaluation template and
+    /// the report list in SystemPfad, which under the test runner is the runner's own folder. What
+    /// was there before is put back afterwards, what was not is removed; so are files named to Merke.
     /// </summary>
     internal sealed class Programmordner : IDisposable
     {
@@ -31,8 +31,16 @@ namespace WMLight.Tests
 
         private void Kopiere(string quelle, string ziel)
         {
-            vorher[ziel] = File.Exists(ziel) ? File.ReadAllBytes(ziel) : null;
+            Merke(ziel);
             File.Copy(quelle, ziel, true);
+        }
+
+        /// <summary>
+        /// The file (or its absence) is put back on Dispose.
+        /// </summary>
+        public void Merke(string datei)
+        {
+            vorher[datei] = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
         }
 
         public void Dispose()

@@ -28,21 +28,16 @@ namespace WMLight.Tests
         [Fact]
         public void AuswahlZeigtBerichteNachGruppeUndGibtDenGewaehltenZurueck()
         {
-            string datei = ProgramSettings.Instance.SystemPfad + "AwListenReports.mdb";
-            byte[] vorher = File.Exists(datei) ? File.ReadAllBytes(datei) : null;
-            try
+            using (new Programmordner())
             {
-                using (TestDatenbank db = new TestDatenbank("AwListenReports"))
+                string datei = ProgramSettings.Instance.SystemPfad + "AwListenReports.mdb";
+                BLFactoryAwListenReports.GetBLReportsCommon(datei).DeleteAll();
+                foreach (string bez in new[] { "Scheibenbild", "Rangliste" })
                 {
-                    BLFactoryAwListenReports.GetBLReportsCommon(db.Datei).DeleteAll();
-                    foreach (string bez in new[] { "Scheibenbild", "Rangliste" })
-                    {
-                        IEntityReportsCommon r = new EntityReportsCommon();
-                        r.Bezeichnung = bez;
-                        r.Typ = bez == "Scheibenbild" ? 1 : 2;
-                        BLFactoryAwListenReports.GetBLReportsCommon(db.Datei).Save(ref r);
-                    }
-                    File.Copy(db.Datei, datei, true);
+                    IEntityReportsCommon r = new EntityReportsCommon();
+                    r.Bezeichnung = bez;
+                    r.Typ = bez == "Scheibenbild" ? 1 : 2;
+                    BLFactoryAwListenReports.GetBLReportsCommon(datei).Save(ref r);
                 }
 
                 string[][] gruppen = null;
@@ -72,11 +67,6 @@ namespace WMLight.Tests
                     Dialoge.Alle<Button>(f).First(b => b.Text == "&Abbrechen").PerformClick();
                 });
                 Assert.Null(frmReportsAuswahlPresenter.ShowDialog());
-            }
-            finally
-            {
-                if (vorher != null) File.WriteAllBytes(datei, vorher);
-                else File.Delete(datei);
             }
         }
 
