@@ -99,6 +99,7 @@ namespace wm_utils
             System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             try
             {
+                config.AppSettings.Settings.Remove(sKey);
                 config.AppSettings.Settings.Add(sKey, sValue);
                 config.Save();
                 return true;
