@@ -151,7 +151,7 @@ namespace wm_utils
                 for (int i = 0; i < zeilenweise.Count(); i++)
                 {
                     string[] item = zeilenweise[i].Split(new char[] { '|' });
-                    if (item.Count() == 2)
+                    if (item.Count() == 2 && !items.ContainsKey(item[0]))
                     {
                         items.Add(item[0], item[1]);
                     }
