@@ -106,6 +106,11 @@ namespace WM_Grafik {
             // The grey disc sits under the 3D target, which is drawn on the bitmap later. Only its
             // offset edge stays visible, as the drop shadow.
             _e.FillEllipse(new SolidBrush(Color.Gray), centerX - (scheibenDurch / 2 - diffZeichnen), centerY - (scheibenDurch / 2 - diffZeichnen), scheibenDurch, scheibenDurch);
+            if (ScheibeDaten.ScheibenAnzeigeWinkel != 0) {
+                _e.TranslateTransform(centerX, centerY);
+                _e.RotateTransform(Convert.ToInt32(ScheibeDaten.ScheibenAnzeigeWinkel));
+                _e.TranslateTransform(-centerX, -centerY);
+            }
 
 
             // First pass: the inactive holes are filled in the 3D background colour, shifted by
@@ -571,6 +576,8 @@ namespace WM_Grafik {
             float centerX = Convert.ToSingle(_rectangle.Width) / 2;
             float centerY = Convert.ToSingle(_rectangle.Height) / 2;
 
+            if(einzelSchusses.Count == 0)
+                return;
             float halteX = 0;
             float halteY = 0;
             // The mean point of impact is the plain average of all hit coordinates, whether active
