@@ -176,6 +176,7 @@ namespace WM_Grafik
         
         #region "Variable"
         private readonly frmScheibenSetupPresenter _presenter;
+        private int? _formScheibenID;
         #endregion
         #region "Eventhandler"
         private void lblScheibenBackColor_Click(object sender, EventArgs e)
@@ -252,10 +253,13 @@ namespace WM_Grafik
             scheibe.ScheibeID = _presenter.AktScheibenID;
             scheibe.ScheibeRectangle = this.picScheibe.ClientRectangle;
 
-            // The form fields are reloaded from the stored record for the active ID on every
-            // repaint. Edits not yet saved through Speichern can therefore be replaced by stored
-            // values whenever the preview redraws.
-            _presenter.Daten2FormEinzel(_presenter.AktScheibenID);
+            // The form fields are loaded from the stored record only when the active ID differs
+            // from the one last loaded here, so edits not yet saved survive a redraw.
+            if (_formScheibenID != _presenter.AktScheibenID)
+            {
+                _presenter.Daten2FormEinzel(_presenter.AktScheibenID);
+                _formScheibenID = _presenter.AktScheibenID;
+            }
             // ScheibeDaten can be null, for example before any target is loaded. In that case the
             // picture box keeps its previous background colour.
             if(scheibe.ScheibeDaten != null) picScheibe.BackColor = wm_utils.ColorFontUtils.ColorFromString(scheibe.ScheibeDaten.ScheibenBackColor);
@@ -419,6 +423,7 @@ namespace WM_Grafik
             if (_presenter.AktScheibenID > 0)
             {
                 _presenter.Daten2FormEinzel(_presenter.AktScheibenID);
+                _formScheibenID = _presenter.AktScheibenID;
                 picScheibe.Invalidate();
             }
         }
