@@ -99,6 +99,7 @@ namespace WM_Grafik
 
             _view.ScheibenBackColor3D = scheibe.ScheibenBackColor3D;
             _view.ScheibenBorderColor3D = scheibe.ScheibenBorderColor3D;
+            _view.ScheibenLineWidth3D = scheibe.ScheibenLineWidth3D;
             _view.ScheibenFont3D = scheibe.ScheibenFont3D;
             _view.ScheibenFontColor3D = scheibe.ScheibenFontColor3D;
             _view.ScheibenForeColor3D = scheibe.ScheibenForeColor3D;
@@ -187,6 +188,7 @@ namespace WM_Grafik
 
             scheibe.ScheibenBackColor3D = _view.ScheibenBackColor3D;
             scheibe.ScheibenBorderColor3D = _view.ScheibenBorderColor3D;
+            scheibe.ScheibenLineWidth3D = _view.ScheibenLineWidth3D;
             scheibe.ScheibenFont3D = _view.ScheibenFont3D;
             scheibe.ScheibenFontColor3D = _view.ScheibenFontColor3D;
             scheibe.ScheibenForeColor3D = _view.ScheibenForeColor3D;
@@ -231,8 +233,7 @@ namespace WM_Grafik
                 scheibe.ScheibenBackColor3D = _view.ScheibenBackColor3D;
                 scheibe.ScheibenBorderColor3D = _view.ScheibenBorderColor3D;
                 scheibe.ScheibenForeColor3D = _view.ScheibenForeColor3D;
-                // ScheibenLineWidth3D comes from the view but is neither filled in by
-                // Daten2FormEinzel nor saved by Form2Daten, so only this group action persists it.
+                // ScheibenLineWidth3D comes from the view like the other 3D settings.
                 scheibe.ScheibenLineWidth3D = _view.ScheibenLineWidth3D;
                 scheibe.ScheibenFont3D = _view.ScheibenFont3D;
                 scheibe.ScheibenFontColor3D = _view.ScheibenFontColor3D;
