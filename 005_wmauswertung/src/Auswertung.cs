@@ -523,9 +523,9 @@ namespace wm_auswertung
                         }
                         else
                         {
-                            // AenderungVersion counts the extra members beyond the first. With
-                            // SchuetzenMannschaft 3 the club takes its first shooter plus three
-                            // more, four in all, before later shooters are marked.
+                            // AenderungVersion counts the members, as Save sets it to 1 for the first.
+                            // With SchuetzenMannschaft 3 the club takes its first shooter plus two more,
+                            // three in all, before later shooters are marked.
                             if (entityDiszipline.SchuetzenMannschaft == 0 || ergebnisVerein.AenderungVersion < entityDiszipline.SchuetzenMannschaft)
                             {
                                 ergebnisVerein.AenderungVersion += 1;
