@@ -115,6 +115,8 @@ namespace wm_reports.Forms
 			// Fills the primary screen's working area.
 			this.Height = Screen.PrimaryScreen.WorkingArea.Height;
 			this.Width  = Screen.PrimaryScreen.WorkingArea.Width;
+			if (string.IsNullOrEmpty(sFileNameReport))
+				return;
 			
 			// The engine opens a temporary copy, so the .rpt file itself is not held open.
 			reportDocument.Load(sFileNameReport, OpenReportMethod.OpenReportByTempCopy);
