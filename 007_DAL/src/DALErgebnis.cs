@@ -49,7 +49,11 @@ namespace DAL
 
         public void Delete(IEntity.IEntityErgebnis o)
         {
-            UpdateNonQuery(BuildDeleteString(o));
+            string sDelete = BuildDeleteString(o);
+            if (sDelete != string.Empty)
+            {
+                UpdateNonQuery(sDelete);
+            }
         }
 
         public void Update(IEntity.IEntityErgebnis o)
