@@ -99,10 +99,16 @@ namespace DAL
             {
                 sSQL = sSQL + " ORDER BY " + sOrder;
             }
-            OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
-            dsReturn = new DataSet();
-            da.Fill(dsReturn, sTabelle);
-            CloseConnection();
+            try
+            {
+                OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
+                dsReturn = new DataSet();
+                da.Fill(dsReturn, sTabelle);
+            }
+            finally
+            {
+                CloseConnection();
+            }
             return dsReturn;
         }
 
@@ -168,9 +174,15 @@ namespace DAL
         private void UpdateNonQuery(String sUpdate)
         {
             OpenConnection();
-            OleDbCommand cmd = new OleDbCommand(sUpdate, connect);
-            cmd.ExecuteNonQuery();
-            CloseConnection();
+            try
+            {
+                OleDbCommand cmd = new OleDbCommand(sUpdate, connect);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                CloseConnection();
+            }
         }
 
         /// <summary>
