@@ -73,7 +73,8 @@ namespace DAL
 
 		public void Delete(IEntityZielAusErgebnisseSchuetzen o)
 		{
-			UpdateNonQuery(BuildDeleteString(o));
+			string sSQL = BuildDeleteString(o);
+			if(sSQL != String.Empty) UpdateNonQuery(sSQL);
 		}
 
 		/// <summary>
