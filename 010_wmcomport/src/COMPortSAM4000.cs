@@ -134,11 +134,10 @@ namespace wm_comport
             if (_com.IsOpen)
             {
                 sInput = "";
-                // Sends ENQ to prompt the machine, then waits half a second before reading.
-                // Whatever is read here is only traced and never added to _sInputString.
+                // Sends ENQ to prompt the machine, then waits half a second.
+                // The reply is left in the port for com_DataReceived to read and gather.
                 _com.Write (ENQ);
                 Thread.Sleep (500);
-                sInput = _com.ReadExisting ();
                 if (sInput != string.Empty)
                 {
                     Trace.WriteLine ("in: " +
