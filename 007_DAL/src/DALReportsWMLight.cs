@@ -34,7 +34,9 @@ namespace DAL
 
     public void Delete(IEntityReportsWMLight o)
     {
-      UpdateNonQuery(BuildDeleteString(o));
+      string sDelete = BuildDeleteString(o);
+      if (sDelete != String.Empty)
+        UpdateNonQuery(sDelete);
     }
 
     public void Update(IEntityReportsWMLight o)

@@ -64,7 +64,8 @@ namespace DAL
         {
 
             string sSQL = BuildDeleteString(o);
-            UpdateNonQuery(sSQL);
+            if (sSQL != string.Empty)
+                UpdateNonQuery(sSQL);
         }
 
         /// <summary>

@@ -49,7 +49,9 @@ namespace DAL
 
 		public void Delete(IEntityZielAusDTA_tblBank o)
 		{
-			this.UpdateNonQuery(this.BuildDeleteString(o));
+			string sDelete = this.BuildDeleteString(o);
+			if (sDelete != string.Empty)
+				this.UpdateNonQuery(sDelete);
         }
 
         public void Update(IEntityZielAusDTA_tblBank o)

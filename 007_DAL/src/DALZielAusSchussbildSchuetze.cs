@@ -45,7 +45,9 @@ namespace DAL
 		}	
 		public void Delete( IEntityZielAusSchussbildSchuetze o)
 		{
-			this.UpdateNonQuery(this.BuildDeleteString(o));
+			string sDelete = this.BuildDeleteString(o);
+			if (sDelete != string.Empty)
+				this.UpdateNonQuery(sDelete);
 		}	
 		public void Update( IEntityZielAusSchussbildSchuetze o)
 		{
