@@ -149,6 +149,10 @@ namespace WMLight.Tests
                     Reiter(f, 1);
                     Dialoge.Klick(Liste(f), 1, false);
                     Feld<TextBox>(f, "txtScheibenAnzRinge").Text = "9";
+                    Feld<ComboBox>(f, "cmbScheibenLineWidth3D").SelectedIndex = 1;
+                    // The preview redraws before the save and keeps the edits.
+                    Reiter(f, 0);
+                    Punkt(f, 0, 0);
                     Knopf(f, "cmdUebernehmen");
                     Reiter(f, 2);
                     Dialoge.Bei(d => !(d is frmScheibenSetup), d =>
@@ -164,7 +168,7 @@ namespace WMLight.Tests
                 });
                 Assert.NotEqual("White", farbe);
                 IEntityScheiben gespeichert = Scheiben().GetObjekt(2);
-                Assert.Equal(new object[] { rowGuid, 9, farbe, 3 }, new object[] { gespeichert.RowGUID, gespeichert.ScheibenAnzRinge, gespeichert.ScheibenForeColor, gespeichert.ScheibenLineWidth });
+                Assert.Equal(new object[] { rowGuid, 9, farbe, 3, 2 }, new object[] { gespeichert.RowGUID, gespeichert.ScheibenAnzRinge, gespeichert.ScheibenForeColor, gespeichert.ScheibenLineWidth, gespeichert.ScheibenLineWidth3D });
                 Setup(f =>
                 {
                     Reiter(f, 1);
