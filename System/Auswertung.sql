@@ -1,7 +1,7 @@
 -- Vorlage der Auswertungsdatenbank (ZielAuswertung): die Auswertung kopiert sie und schreibt
 -- ihre Ergebnisse hinein.
--- Spalten und Typen wie in den INSERT/UPDATE-Texten der DAL-Klassen (007_DAL) und den Lesern
--- DataRow2Objekt der BL-Klassen (009_BL). ID vergibt die Datenbank. Datumsfelder sind TEXT: das
+-- Spalten und Typen wie in den INSERT/UPDATE-Texten der DAL-Klassen (DAL/) und den Lesern
+-- DataRow2Objekt der BL-Klassen (BL/). ID vergibt die Datenbank. Datumsfelder sind TEXT: das
 -- Programm schreibt DateTime.ToString("G") und liest mit Convert.ToDateTime.
 -- Mono.Data.Sqlite liefert INT als Int32, SMALLINT als Int16, DOUBLE als Double, REAL als Single
 -- (wie Jet Long, Integer, Double, Single).

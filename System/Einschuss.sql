@@ -1,6 +1,6 @@
 -- Wettkampfvorlage Einschuss: ein Wettkampf (ID 1) mit einer Disziplin (ID 1), die die Auswertung liest.
--- Spalten und Typen wie in den INSERT/UPDATE-Texten der DAL-Klassen (007_DAL) und den Lesern
--- DataRow2Objekt der BL-Klassen (009_BL). ID vergibt die Datenbank. Datumsfelder sind TEXT: das
+-- Spalten und Typen wie in den INSERT/UPDATE-Texten der DAL-Klassen (DAL/) und den Lesern
+-- DataRow2Objekt der BL-Klassen (BL/). ID vergibt die Datenbank. Datumsfelder sind TEXT: das
 -- Programm schreibt DateTime.ToString("G") und liest mit Convert.ToDateTime.
 -- Mono.Data.Sqlite liefert INT als Int32, SMALLINT als Int16, DOUBLE als Double, REAL als Single
 -- (wie Jet Long, Integer, Double, Single).
