@@ -57,31 +57,30 @@ namespace BL
         public void Save(ref IEntityScheiben o)
         {
             //Aenderungsfelder stets belegen
-            var _with1 = o;
             // The audit fields are stamped before the insert-or-update branch, so new and changed
             // records carry the same user, version and time data.
-            _with1.AenderungUser = Environment.UserName; //"Name des angemeldeten Benutzers"
+            o.AenderungUser = Environment.UserName; //"Name des angemeldeten Benutzers"
             // The version counts up from the value held in the object. A record read with version
             // 3 is written as 4; one read with a null column starts at 0 and is written as 1.
-            _with1.AenderungVersion = _with1.AenderungVersion + 1;
+            o.AenderungVersion = o.AenderungVersion + 1;
             // Local machine time, not UTC, is stored.
-            _with1.AenderungZeitpunkt = DateTime.Now;
+            o.AenderungZeitpunkt = DateTime.Now;
             //eindeutige ID (uniqueren)
-            if (!(_with1.RowGUID is object))
+            if (!(o.RowGUID is object))
             {
                 // A key is only generated when RowGUID is null. Objects built by DataRow2Objekt
                 // get "" for a null column, so that empty value counts as present and is kept.
-                _with1.RowGUID = Guid.NewGuid().ToString();
+                o.RowGUID = Guid.NewGuid().ToString();
             }
             //ID rausholen (nur wenn es ein BL-Feld gibt)
-            if ((_with1.ID == 0))
+            if ((o.ID == 0))
             {
                 // ID 0 marks a new record. The database assigns the real ID, so the object is read
                 // back by its RowGUID to obtain it.
                 dal.Add(o);
                 // The caller's reference is replaced by the freshly read object. If no row
                 // matches, Ds2Objekt yields null and the caller ends up holding null.
-                o = GetObjekt("RowGuid = + '" + _with1.RowGUID + "'");
+                o = GetObjekt("RowGuid = + '" + o.RowGUID + "'");
             }
             else
             {

@@ -53,28 +53,27 @@ namespace BL
         public void Save(ref IEntityZielAusDTA_tblReadMe o)
         {
             //Aenderungsfelder stets belegen
-            var _with1 = o;
-            _with1.AenderungUser = Environment.UserName; //"Name des angemeldeten Benutzers"
+            o.AenderungUser = Environment.UserName; //"Name des angemeldeten Benutzers"
             // The version counts up from the object's value, for example from 7 to 8. A null
             // column read as 0 is saved as 1.
-            _with1.AenderungVersion = _with1.AenderungVersion + 1;
-            _with1.AenderungZeitpunkt = DateTime.Now;
+            o.AenderungVersion = o.AenderungVersion + 1;
+            o.AenderungZeitpunkt = DateTime.Now;
             //eindeutige ID (uniqueren)
-            if (!(_with1.RowGUID is object))
+            if (!(o.RowGUID is object))
             {
                 // A key is only assigned when RowGUID is null. The "" produced for a null column
                 // is kept as it is.
-                _with1.RowGUID = Guid.NewGuid().ToString();
+                o.RowGUID = Guid.NewGuid().ToString();
             }
             //ID rausholen (nur wenn es ein BL-Feld gibt)
-            if ((_with1.ID == 0))
+            if ((o.ID == 0))
             {
                 // The object is written first, then read back by RowGUID to pick up the ID the
                 // database assigned.
                 dal.Add(o);
                 // The caller's reference is overwritten and becomes null when no row matches the
                 // RowGUID.
-                o = GetObjekt("RowGuid = + '" + _with1.RowGUID + "'");
+                o = GetObjekt("RowGuid = + '" + o.RowGUID + "'");
             }
             else
             {
