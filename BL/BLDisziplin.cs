@@ -145,10 +145,8 @@ namespace BL
         private List<IEntityDisziplin> DataSet2List(DataSet ds)
         {
             List<IEntityDisziplin> ol = new List<IEntityDisziplin>();
-            DataRow rw;
-            foreach (DataRow wrw in ds.Tables[Entity.Base.EntityDisziplinBase.TABELLEN_NAME].Rows)
+            foreach (DataRow rw in ds.Tables[Entity.Base.EntityDisziplinBase.TABELLEN_NAME].Rows)
             {
-                rw = wrw;
                 ol.Add(DataRow2Objekt(rw));
             }
             return (ol);

@@ -151,10 +151,8 @@ namespace BL
         private List<IEntityReportsWMLight> DataSet2List(DataSet ds)
         {
             List<IEntityReportsWMLight> ol = new List<IEntityReportsWMLight>();
-            DataRow rw;
-            foreach (DataRow wrw in ds.Tables[Entity.Base.EntityReportsWMLightBase.TABELLEN_NAME].Rows)
+            foreach (DataRow rw in ds.Tables[Entity.Base.EntityReportsWMLightBase.TABELLEN_NAME].Rows)
             {
-                rw = wrw;
                 ol.Add(DataRow2Objekt(rw));
             }
             return (ol);

@@ -145,10 +145,8 @@ namespace BL
         private List<IEntityZielAusErgebnisseVerein> DataSet2List(DataSet ds)
         {
             List<IEntityZielAusErgebnisseVerein> ol = new List<IEntityZielAusErgebnisseVerein>();
-            DataRow rw;
-            foreach (DataRow wrw in ds.Tables[Entity.Base.EntityZielAusErgebnisseVereinBase.TABELLEN_NAME].Rows)
+            foreach (DataRow rw in ds.Tables[Entity.Base.EntityZielAusErgebnisseVereinBase.TABELLEN_NAME].Rows)
             {
-                rw = wrw;
                 ol.Add(DataRow2Objekt(rw));
             }
             return (ol);
