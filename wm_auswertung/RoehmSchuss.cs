@@ -229,30 +229,30 @@ namespace wm_auswertung
       if (protokolldruck)
       {
 
-        String param2 = @"x = " + x2.ToString() + "; y = " + y2.ToString();
-        String param3 = param2 + "; Zielnr = " + _zielNr.ToString() + "; SpielerNr = " + _spielerNr;
-        param3 += "; TrefferNr = " + _trefferNr + "; Modus = " + _modus;
+        String koordinaten = @"x = " + x2.ToString() + "; y = " + y2.ToString();
+        String protokollText = koordinaten + "; Zielnr = " + _zielNr.ToString() + "; SpielerNr = " + _spielerNr;
+        protokollText += "; TrefferNr = " + _trefferNr + "; Modus = " + _modus;
         WriteprotokollIntern("Start ***********************", "");
-        WriteprotokollIntern("Step 1", param3);
+        WriteprotokollIntern("Step 1", protokollText);
       }
 
-      _winkel = Math.Atan2((Double)(y2), (Double)(x2));
+      _winkel = Math.Atan2(y2, x2);
       // Alle Folgeschritte sind Quadranten unabhängig angelegt
       if (_winkel < 0)
         _winkel = 2 * Math.PI + _winkel; // da winkel bei 3-4 .Q im negativen bereich 
       if (protokolldruck)
       {
-        String param4 = @"Winkel = " + this._winkel;
-        WriteprotokollIntern("Step 2", param4);
+        String protokollText = @"Winkel = " + this._winkel;
+        WriteprotokollIntern("Step 2", protokollText);
       }
       // Example: x2 = 3, y2 = 4 gives 10·5 = 50. Modes 1 and 3 double it to 100.
-      radiusXY = Convert.ToSingle(10 * Math.Sqrt((double)(x2 * x2 + y2 * y2))); // $div10 ($LTS_par_mul10) compensation 
+      radiusXY = Convert.ToSingle(10 * Math.Sqrt(x2 * x2 + y2 * y2)); // $div10 ($LTS_par_mul10) compensation 
       if (modus == 1 || modus == 3)
         radiusXY = radiusXY * 2;  // Umrechnung von LTS 1003 zu 1003a
       if (protokolldruck)
       {
-        String param5 = "Radius (xy) = " + radiusXY;
-        WriteprotokollIntern("Step 3", param5);
+        String protokollText = "Radius (xy) = " + radiusXY;
+        WriteprotokollIntern("Step 3", protokollText);
       }
       // Zufallswert aufaddieren
       int VARIANZ_da2hit = 10;
@@ -261,8 +261,8 @@ namespace wm_auswertung
       noise = zufall(x2, y2, VARIANZ_da2hit, this._trefferNr, check_sum, 0x55);
       if (protokolldruck)
       {
-        String param6 = @"Noise = " + noise;
-        WriteprotokollIntern("Step 3", param6);
+        String protokollText = @"Noise = " + noise;
+        WriteprotokollIntern("Step 3", protokollText);
       }
       // Negative noise is skipped when it would push the radius below 0.
       if (noise < 0)
@@ -276,27 +276,27 @@ namespace wm_auswertung
       this._radius = Math.Floor(radiusXY);
       if (protokolldruck)
       {
-        String param7 = @"Radius (+noise) = " + radiusXY + "; Radius (abgerundet) = " + _radius;
-        WriteprotokollIntern("Step 4", param7);
+        String protokollText = @"Radius (+noise) = " + radiusXY + "; Radius (abgerundet) = " + _radius;
+        WriteprotokollIntern("Step 4", protokollText);
       }
 
       // Ringe ausrechnen
-      double _basisringe = Convert.ToSingle(10 * Math.Sqrt((double)(x2 * x2 + y2 * y2))); // $div10 ($LTS_par_mul10) compensation
+      double basisRinge = Convert.ToSingle(10 * Math.Sqrt(x2 * x2 + y2 * y2)); // $div10 ($LTS_par_mul10) compensation
       // get_ringe returns ten times the whole ring, e.g. "90" for ring 9. The division below turns
       // it back into 9.
-      string _ringeganz1 = get_ringe(_radius, modus);
-      int _ringeganz = Convert.ToInt16(_ringeganz1);
-      _ringeganz = _ringeganz / 10;
-      string _ringeZ = get_ringeZehntel(this._radius, modus, _ringeganz);
+      string ringeGanzText = get_ringe(_radius, modus);
+      int ringeGanz = Convert.ToInt16(ringeGanzText);
+      ringeGanz = ringeGanz / 10;
+      string ringeZehntelText = get_ringeZehntel(this._radius, modus, ringeGanz);
       // Example, mode 0, radius 300: whole ring 9, tenth 9, so 99 becomes 9.9.
-      double _ring1 = _ringeganz * 10 + Convert.ToInt16(_ringeZ);
-      _ring1 = Math.Round(_ring1 / 10, 1); 
-      this._ring = _ring1;
+      double ringMitZehntel = ringeGanz * 10 + Convert.ToInt16(ringeZehntelText);
+      ringMitZehntel = Math.Round(ringMitZehntel / 10, 1); 
+      this._ring = ringMitZehntel;
       if (protokolldruck)
       {
-        String param8 = @"BasisRinge = " + _basisringe + "; Ringe(ganz) = " + _ringeganz1 + "; Ringe(1/10 A) = " + _ringeZ;
-        param8 += "; Ringe(1/10B) = " + _ring1;
-        WriteprotokollIntern("Step 5", param8);
+        String protokollText = @"BasisRinge = " + basisRinge + "; Ringe(ganz) = " + ringeGanzText + "; Ringe(1/10 A) = " + ringeZehntelText;
+        protokollText += "; Ringe(1/10B) = " + ringMitZehntel;
+        WriteprotokollIntern("Step 5", protokollText);
       }
 
       // Teiler ausrechnen
@@ -306,8 +306,8 @@ namespace wm_auswertung
       int zufallteiler = (int)zufall(x2, y2, VARIANZ_da2tnp, this._trefferNr, check_sum, 0x33);
       if (protokolldruck )
       {
-        String param9 = @"Teiler von BasisRinge = " + teiler1 + "; ZufallTeiler = " + zufallteiler;
-        WriteprotokollIntern("Step 6", param9);
+        String protokollText = @"Teiler von BasisRinge = " + teiler1 + "; ZufallTeiler = " + zufallteiler;
+        WriteprotokollIntern("Step 6", protokollText);
       }
       int Basisteiler;
       if (zufallteiler < 0)
@@ -334,7 +334,7 @@ namespace wm_auswertung
           Basisteiler = (10 - ring10 % 10) * ringbreite - ringbreite + 1;
       }
       // Only whole ring 10 gets a real divider. Every other shot gets 9999.
-      if (_ringeganz >= 10)
+      if (ringeGanz >= 10)
       {
         this._teiler = Convert.ToSingle(Basisteiler) / 10;
       }
@@ -344,8 +344,8 @@ namespace wm_auswertung
       }
       if (protokolldruck)
       {
-        String param10 = @"Teiler mit Zufall = " + this._teiler;
-        WriteprotokollIntern("Step 7", param10);
+        String protokollText = @"Teiler mit Zufall = " + this._teiler;
+        WriteprotokollIntern("Step 7", protokollText);
         WriteprotokollIntern("Ende ***********************", "");
         WriteprotokollIntern("", "");
       }
