@@ -183,8 +183,8 @@ namespace BL
         {
 
             // ID 5 gives the filter "ID = 5" with an empty sort order.
-            System.Data.DataSet dsOrte = dal.GetListe("ID = "  + ID.ToString(),"");
-            return Ds2Objekt(dsOrte);
+            System.Data.DataSet ds = dal.GetListe("ID = "  + ID.ToString(),"");
+            return Ds2Objekt(ds);
         }
         /// <summary>
         /// Einzel nach where holen

@@ -19,24 +19,24 @@ namespace Common
         {
             object[] Parms;
 
-            string Source = "";
+            string sZielDatei = "";
             string connectionString = ProgramSettings.ConnectionString(mdbfilename);
-            Source = Path.GetTempFileName();
-            File.Delete(Source);
-            FileInfo tmpfile = new System.IO.FileInfo(Source);
-            Source = tmpfile.DirectoryName + "\\KON_WMLX_DB_" + tmpfile.Name.Replace(tmpfile.Extension, ".mdb");
+            sZielDatei = Path.GetTempFileName();
+            File.Delete(sZielDatei);
+            FileInfo tmpfile = new System.IO.FileInfo(sZielDatei);
+            sZielDatei = tmpfile.DirectoryName + "\\KON_WMLX_DB_" + tmpfile.Name.Replace(tmpfile.Extension, ".mdb");
             object oJetEngine;
 
             oJetEngine = Activator.CreateInstance(typeof(JRO.JetEngine));
 
 
             Parms = new object[] {connectionString,
-                                  "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + Source + ";" + "Jet OLEDB:Engine Type=5"};
+                                  "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + sZielDatei + ";" + "Jet OLEDB:Engine Type=5"};
 
             
             oJetEngine.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, oJetEngine, Parms);
             File.Delete(mdbfilename);
-            File.Move(Source, mdbfilename);
+            File.Move(sZielDatei, mdbfilename);
             if (System.Runtime.InteropServices.Marshal.IsComObject(oJetEngine)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oJetEngine);
             oJetEngine = null;
         }
@@ -336,11 +336,11 @@ namespace Common
         /// <summary>
         /// mdb Dateiname zum jeweiligen Anhang
         /// </summary>
-        /// <param name="ss"></param>
+        /// <param name="sKey"></param>
         /// <returns></returns>
-        public string ProgramKey(string ss)
+        public string ProgramKey(string sKey)
         {
-            return (string)ProgramKeys[ss];
+            return (string)ProgramKeys[sKey];
         }
 
 

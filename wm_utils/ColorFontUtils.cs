@@ -51,18 +51,18 @@ namespace wm_utils
         /// <summary>
         /// falls der angeforderte Inhalt leer ist, wird ein Defaultwert geliefert
         /// </summary>
-        /// <param name="sKey"></param>
+        /// <param name="sWert"></param>
         /// <param name="sDefault"></param>
         /// <returns></returns>
-        public static string MitDefault(string sKey, string sDefault)
+        public static string MitDefault(string sWert, string sDefault)
         {
-            if (sKey == string.Empty)
+            if (sWert == string.Empty)
             {
                 return sDefault;
             }
             else
             {
-                return sKey;
+                return sWert;
             }
         }
 

@@ -4,10 +4,10 @@ namespace wm_utils
 {
     public class ItemEintraege
     {
-        public ItemEintraege(int i, string n)
+        public ItemEintraege(int id, string name)
         {
-            ID = i;
-            Name = n;
+            ID = id;
+            Name = name;
         }
 
         //statische Eigenschaften für die Combobox für Disziplin
