@@ -31,21 +31,21 @@ namespace wm_auswertung
       {
         // Drops the character before the first '$'. Text without a '$' gives a negative length,
         // and Substring throws.
-        string allt = sam.Substring(0, sam.IndexOf("$") - 1);//bis zum ersten $ -1 für \n
-        string[] alltege = allt.Split(new char[] { '\r' });
-        barcode = alltege[0];
-        manCode = alltege[1];
-        schTyp = alltege[2];
-        anzScheiben = Convert.ToInt16(alltege[3]);
+        string datenText = sam.Substring(0, sam.IndexOf("$") - 1);//bis zum ersten $ -1 für \n
+        string[] eintraege = datenText.Split(new char[] { '\r' });
+        barcode = eintraege[0];
+        manCode = eintraege[1];
+        schTyp = eintraege[2];
+        anzScheiben = Convert.ToInt16(eintraege[3]);
         // The value is sent in tenths. Example: "25" becomes 2.5.
-        teilerFaktor = Convert.ToDouble(alltege[4]) / 10;
-        anzEinschuss = Convert.ToInt16(alltege[5]);
+        teilerFaktor = Convert.ToDouble(eintraege[4]) / 10;
+        anzEinschuss = Convert.ToInt16(eintraege[5]);
         if (schuss == null)
         {
           schuss = new System.Collections.Generic.List<Einzelschuss>();
         }
         Einzelschuss sch;
-        int all = 6;
+        int eintragNr = 6;
         // Each shot takes four entries: ring, divider, X, Y. With too few entries the index goes
         // past the array and throws.
         for (int i = 0; i < anzEinschuss; i++)
@@ -53,10 +53,10 @@ namespace wm_auswertung
           sch = new Einzelschuss();
           sch.Hide = false;
           // Ring and divider are sent in tenths. Example: "95" becomes 9.5.
-          sch.Ringwert = Convert.ToDouble(alltege[all++]) / 10;
-          sch.Teiler = Convert.ToDouble(alltege[all++]) / 10;
-          sch.X = Convert.ToInt16(alltege[all++]);
-          sch.Y = Convert.ToInt16(alltege[all++]);
+          sch.Ringwert = Convert.ToDouble(eintraege[eintragNr++]) / 10;
+          sch.Teiler = Convert.ToDouble(eintraege[eintragNr++]) / 10;
+          sch.X = Convert.ToInt16(eintraege[eintragNr++]);
+          sch.Y = Convert.ToInt16(eintraege[eintragNr++]);
           schuss.Add(sch);
         }
       }
