@@ -106,8 +106,7 @@ namespace DAL
             if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
 
             //select aufbauen
-            string sSelect = sSQL;
-            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSelect, connect);
+            System.Data.OleDb.OleDbDataAdapter daktuell = new OleDbDataAdapter(sSQL, connect);
 
             ds = new DataSet();
             daktuell.Fill(ds, sTabelle);

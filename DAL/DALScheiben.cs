@@ -119,9 +119,8 @@ namespace DAL
             OpenConnection();
             if (string.IsNullOrEmpty(sSQL))
                 sSQL = "SELECT * FROM " + sTabelle;
-            string sAktSQL = sSQL;
 
-            OleDbDataAdapter da = new OleDbDataAdapter(sAktSQL, connect);
+            OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
             dsReturn = new DataSet();
             da.Fill(dsReturn, sTabelle);
             CloseConnection();

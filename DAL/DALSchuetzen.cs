@@ -92,10 +92,9 @@ namespace DAL
             OpenConnection();
             if (string.IsNullOrEmpty(sSQL))
                 sSQL = "SELECT * FROM " + sTabelle;
-            string update = sSQL;
 
 
-            OleDbDataAdapter da = new OleDbDataAdapter(update, connect);
+            OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
             dataSet = new DataSet();
             da.Fill(dataSet, sTabelle);
             CloseConnection();

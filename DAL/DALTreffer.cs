@@ -96,9 +96,8 @@ namespace DAL
             this.OpenConnection();
             if (string.IsNullOrEmpty(sSQL))
                 sSQL = "SELECT * FROM " + sTabelle;
-            string s = sSQL;
 
-            OleDbDataAdapter daSportschuetze = new OleDbDataAdapter(s, connect);
+            OleDbDataAdapter daSportschuetze = new OleDbDataAdapter(sSQL, connect);
             ds = new DataSet();
             daSportschuetze.Fill(ds, sTabelle);
 

@@ -140,9 +140,7 @@ namespace DAL
             OpenConnection();
             if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
 
-            string s1 = sSQL;
-
-            OleDbDataAdapter Adapter = new OleDbDataAdapter(s1, connect);
+            OleDbDataAdapter Adapter = new OleDbDataAdapter(sSQL, connect);
 
             ds = new DataSet();
             Adapter.Fill(ds, sTabelle);

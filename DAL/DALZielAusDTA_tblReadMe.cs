@@ -39,8 +39,7 @@ namespace DAL
         public DALZielAusDTA_tblReadMe() 
         {
             // Standarddatenbank verwenden
-            string sDatabase = ProgramSettings.Instance.ProgramKey("ZielAuswertung");
-            databaseName = sDatabase;
+            databaseName = ProgramSettings.Instance.ProgramKey("ZielAuswertung");
         }
 
         #region Add / Delete / Update

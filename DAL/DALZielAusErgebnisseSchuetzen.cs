@@ -132,9 +132,8 @@ namespace DAL
 			DataSet myDataSet = null;
 			OpenConnection();
 			if(string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM "+sTabelle;
-			string strSelect = sSQL;
 
-			OleDbDataAdapter myDataAdapter = new OleDbDataAdapter( strSelect, connect);
+			OleDbDataAdapter myDataAdapter = new OleDbDataAdapter( sSQL, connect);
 			myDataSet = new DataSet();
 			myDataAdapter.Fill(myDataSet, sTabelle);
 			CloseConnection();

@@ -83,9 +83,7 @@ namespace DAL
     		
    			if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
    			
-   			String sqlText = sSQL;
-   			
-    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
+    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sSQL, connect);
     		
     		ds = new System.Data.DataSet();
     		myCommand.Fill(ds,sTabelle);
