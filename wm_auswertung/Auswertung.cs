@@ -101,12 +101,10 @@ namespace wm_auswertung
             if (dTable.Rows.Count > 0)
             {
                 Entity.EntityZielAusErgebnisseSchuetzen z = new Entity.EntityZielAusErgebnisseSchuetzen();
-                Type z_t = z.GetType();
-                PropertyInfo[] z_propertyInfos = z_t.GetProperties();
+                PropertyInfo[] z_propertyInfos = z.GetType().GetProperties();
 
                 Entity.EntityZielAusErgebnisseSchuetzenDetail d = new Entity.EntityZielAusErgebnisseSchuetzenDetail();
-                Type d_t = d.GetType();
-                PropertyInfo[] d_propertyInfos = d_t.GetProperties();
+                PropertyInfo[] d_propertyInfos = d.GetType().GetProperties();
 
 
                 int nErgNr = 1;
@@ -159,11 +157,11 @@ namespace wm_auswertung
                                 {
                                     if (propertyInfo.Name == "E" + n)
                                     {
-                                        double get = (double)propertyInfo.GetValue(ergebnissSchuetzen, null);
+                                        double slotWert = (double)propertyInfo.GetValue(ergebnissSchuetzen, null);
                                         // A slot is empty when its value is 0, so a result of
                                         // exactly 0 is overwritten by the shooter's next result
                                         // instead of keeping its own slot.
-                                        if (get == 0)
+                                        if (slotWert == 0)
                                         {
                                             propertyInfo.SetValue(ergebnissSchuetzen, Convert.ToDouble(row[sErgebnisFeld].ToString()), null);
 
@@ -206,19 +204,19 @@ namespace wm_auswertung
                             {
                                 if (unterSerieNr <= AnzahlSchuss)
                                 {
-                                    double RingZehneml = 0;
+                                    double ringWert = 0;
                                     // Whole rings are summed for the plain ring field; tenth rings
                                     // are summed otherwise.
                                     if (sErgebnisFeld == "RingeSerie")
                                     {
-                                        RingZehneml = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).Ring;
+                                        ringWert = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).Ring;
                                     }
                                     else
                                     {
-                                        RingZehneml = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).RingZehntel;
+                                        ringWert = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).RingZehntel;
                                     }
 
-                                    summeUnterSerie += RingZehneml;
+                                    summeUnterSerie += ringWert;
                                     unterSerieNr++;
                                 }
 
@@ -228,13 +226,12 @@ namespace wm_auswertung
                                 {
                                     foreach (PropertyInfo propertyInfo1 in d_propertyInfos)
                                     {
-                                        PropertyInfo property1 = propertyInfo1;
-                                        if (property1.Name == "U" + nErgNr + "_" + eintragInUnterSerie)
+                                        if (propertyInfo1.Name == "U" + nErgNr + "_" + eintragInUnterSerie)
                                         {
                                             // ergebnissSchuetzen is null when the row's result
                                             // field was DBNull and the shooter was not already
                                             // listed. Then no sum is stored.
-                                            if (ergebnissSchuetzen != null) property1.SetValue(ergebnissSchuetzen.Details, summeUnterSerie, null);
+                                            if (ergebnissSchuetzen != null) propertyInfo1.SetValue(ergebnissSchuetzen.Details, summeUnterSerie, null);
                                             break;
                                         }
                                     }
@@ -250,10 +247,9 @@ namespace wm_auswertung
                             {
                                 foreach (PropertyInfo propertyInfo1 in d_propertyInfos)
                                 {
-                                    PropertyInfo property1 = propertyInfo1;
-                                    if (property1.Name == "U" + eintragInUnterSerie)
+                                    if (propertyInfo1.Name == "U" + eintragInUnterSerie)
                                     {
-                                        property1.SetValue(ergebnissSchuetzen.Details, summeUnterSerie, null);
+                                        propertyInfo1.SetValue(ergebnissSchuetzen.Details, summeUnterSerie, null);
                                         break;
                                     }
                                 }
@@ -322,17 +318,17 @@ namespace wm_auswertung
             {
                 if (unterSerieNr <= UnterSerie)
                 {
-                    double RingZehneml = 0;
+                    double ringWert = 0;
                     if (sErgebnisFeld == "RingeSerie")
                     {
-                        RingZehneml = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).Ring;
+                        ringWert = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).Ring;
                     }
                     else
                     {
-                        RingZehneml = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).RingZehntel;
+                        ringWert = BL.BLFactoryEinschuss.GetBLTreffer(auswahl.WettkampfDatei).GetObjekt(entity1.TrefferID).RingZehntel;
                     }
 
-                    summeUnterSerie += RingZehneml;
+                    summeUnterSerie += ringWert;
                     unterSerieNr++;
                 }
 
@@ -340,10 +336,9 @@ namespace wm_auswertung
                 {
                     foreach (PropertyInfo propertyInfo1 in propertyInfosDetails)
                     {
-                        PropertyInfo property1 = propertyInfo1;
-                        if (property1.Name == "U" + ErgNr + "_" + eintragInUnterSerie)
+                        if (propertyInfo1.Name == "U" + ErgNr + "_" + eintragInUnterSerie)
                         {
-                            property1.SetValue(ergebnissSchuetze.Details, summeUnterSerie, null);
+                            propertyInfo1.SetValue(ergebnissSchuetze.Details, summeUnterSerie, null);
                             break;
                         }
                     }
@@ -357,10 +352,9 @@ namespace wm_auswertung
             {
                 foreach (PropertyInfo propertyInfo1 in propertyInfosDetails)
                 {
-                    PropertyInfo property1 = propertyInfo1;
-                    if (property1.Name == "U" + eintragInUnterSerie)
+                    if (propertyInfo1.Name == "U" + eintragInUnterSerie)
                     {
-                        property1.SetValue(ergebnissSchuetze.Details, summeUnterSerie, null);
+                        propertyInfo1.SetValue(ergebnissSchuetze.Details, summeUnterSerie, null);
                         break;
                     }
                 }
@@ -551,8 +545,7 @@ namespace wm_auswertung
                         if (AnzahlSchuss > 0)
                         {
                             Entity.EntityZielAusErgebnisseSchuetzenDetail d = new Entity.EntityZielAusErgebnisseSchuetzenDetail();
-                            Type d_t = d.GetType();
-                            PropertyInfo[] propertyInfosDetails = d_t.GetProperties();
+                            PropertyInfo[] propertyInfosDetails = d.GetType().GetProperties();
 
                             FillUnterSerien(ergebnissSchuetzen, auswahl, int.Parse(row["Ergebnis.ID"].ToString()), nErgNr, AnzahlSchuss, sErgebnisFeld, propertyInfosDetails);
                         }
@@ -605,8 +598,7 @@ namespace wm_auswertung
         private static IEntity.IEntityZielAusErgebnisseSchuetzen NeuerSchuetzeVerein(List<IEntity.IEntityZielAusErgebnisseSchuetzen> liste, System.Data.DataRow row, IEntity.IEntityReportsWMLight setupAuswertung, string sErgebnisFeld)
         {
             Entity.EntityZielAusErgebnisseSchuetzen z = new Entity.EntityZielAusErgebnisseSchuetzen();
-            Type z_t = z.GetType();
-            PropertyInfo[] z_propertyInfos = z_t.GetProperties();
+            PropertyInfo[] z_propertyInfos = z.GetType().GetProperties();
 
 
             int schuetzeID = int.Parse(row["SchuetzeID"].ToString());
@@ -806,7 +798,7 @@ namespace wm_auswertung
             {
                 IEntity.IEntityZielAusSchussbildDaten entityZielAusSchussbildDaten = new Entity.EntityZielAusSchussbildDaten();
                 entityZielAusSchussbildDaten.Schuss = (nZaehler++).ToString();
-                entityZielAusSchussbildDaten.RingOhne = (double)Convert.ToInt16(entityTreffer.Ring);
+                entityZielAusSchussbildDaten.RingOhne = Convert.ToInt16(entityTreffer.Ring);
                 entityZielAusSchussbildDaten.RingMit = entityTreffer.RingZehntel;
                 // A Teiler is recorded only for shots scoring 10 or more whole rings.
                 if (entityZielAusSchussbildDaten.RingOhne >= 10)
@@ -856,9 +848,9 @@ namespace wm_auswertung
         }
 
 
-        private static void ZeichneEinzelschuss2D(WM_Grafik.GrafikScheibe scheibe, IList<IEntity.IEntityTreffer> _treffer)
+        private static void ZeichneEinzelschuss2D(WM_Grafik.GrafikScheibe scheibe, IList<IEntity.IEntityTreffer> treffer)
         {
-            scheibe.ZeichnenSchuss(_treffer, scheibe.Optik);
+            scheibe.ZeichnenSchuss(treffer, scheibe.Optik);
         }
 
 
