@@ -192,7 +192,7 @@ namespace wm_auswertung
                     if (AnzahlSchuss > 0)
                     {
                         // Teiler mode (1) has no sub-series sums.
-                        if (setupAuswertung.Auswertungsart != 1)
+                        if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart != ERGEBNIS_TYP.TEILER)
                         {
                             IList<IEntity.IEntityErgebnisTreffer> liste1 = BL.BLFactoryEinschuss.GetBLErgebnisTreffer(auswahl.WettkampfDatei).GetListeItems("ErgebnisID = " + row["Ergebnis.ID"].ToString(), "SchussNummer");
 
@@ -262,7 +262,7 @@ namespace wm_auswertung
                 int Platz = 1;
 
                 // nach Sortieren
-                if (setupAuswertung.Auswertungsart == 1)
+                if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.TEILER)
                 {
                     // Gruppe is compared as a string, so ranking relies on the zero-padded blocks.
                     liste.Sort((p1, p2) => p1.Gruppe.CompareTo(p2.Gruppe));
@@ -367,19 +367,19 @@ namespace wm_auswertung
         /// </summary>
         private static string GetSErgebnisFeld(IEntity.IEntityReportsWMLight setupAuswertung, string sErgebnisFeld)
         {
-            if (setupAuswertung.Auswertungsart == 1)
+            if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.TEILER)
             {
                 sErgebnisFeld = "Teiler";
             }
-            if (setupAuswertung.Auswertungsart == 3)
+            if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.RINGEZEHNTEL)
             {
                 sErgebnisFeld = "RingeSerieZehntel";
             }
-            if (setupAuswertung.Auswertungsart == 2)
+            if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.RINGE)
             {
                 sErgebnisFeld = "RingeSerie";
             }
-            if (setupAuswertung.Auswertungsart == 0)
+            if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.UNKNOWN)
             {
                 sErgebnisFeld = "RingeSerie";
             }
@@ -570,7 +570,7 @@ namespace wm_auswertung
                 int Platz = 1;
 
                 // nach Sortieren
-                if (setupAuswertung.Auswertungsart == 1)
+                if ((ERGEBNIS_TYP)setupAuswertung.Auswertungsart == ERGEBNIS_TYP.TEILER)
                 {
                     // Clubs are sorted by the numeric sum. In Teiler mode the smallest sum ranks
                     // first.
