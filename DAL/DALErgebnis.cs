@@ -170,10 +170,10 @@ namespace DAL
         private void UpdateNonQuery(string sUpdate)
         {
             OpenConnection();
-            OleDbCommand cmdAdd;
+            OleDbCommand cmd;
 
-            cmdAdd = new OleDbCommand(sUpdate, connect);
-            cmdAdd.ExecuteNonQuery();
+            cmd = new OleDbCommand(sUpdate, connect);
+            cmd.ExecuteNonQuery();
 
             CloseConnection();
         }

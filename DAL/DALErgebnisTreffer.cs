@@ -183,17 +183,17 @@ namespace DAL
 			sSpaltenKopf = sSpaltenKopf + "TrefferID";
 			sSpaltenKopf = sSpaltenKopf + " )";
    
-			string sSpalten = " VALUES (";
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.AenderungUser) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.AenderungVersion) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.ErgebnisID) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.RowGUID) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.SchussNummer) + sSpalttz;
-			sSpalten = sSpalten + Common.DBUtils.MakeSQLString(o.TrefferID);
-			sSpalten = sSpalten + " )";
+			string sValues = " VALUES (";
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.AenderungUser) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.AenderungVersion) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.ErgebnisID) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.RowGUID) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.SchussNummer) + sSpalttz;
+			sValues = sValues + Common.DBUtils.MakeSQLString(o.TrefferID);
+			sValues = sValues + " )";
            
-			return sAnfang + sSpaltenKopf + sSpalten;
+			return sAnfang + sSpaltenKopf + sValues;
 
 		}
 		private string BuildUpdateString(IEntityErgebnisTreffer o)

@@ -166,40 +166,40 @@ namespace DAL
 
     private string BuildAddString(IEntityReportsCommon o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sInsert = "Insert into " + sTabelle;
 
       string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sAnd;
-      sKlammer = sKlammer + "AenderungVersion" + sAnd;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sAnd;
-      sKlammer = sKlammer + "Anzeige10er" + sAnd;
-      sKlammer = sKlammer + "Bezeichnung" + sAnd;
-      sKlammer = sKlammer + "DateiMusterDatenbank" + sAnd;
-      sKlammer = sKlammer + "DateiReport" + sAnd;
-      sKlammer = sKlammer + "DateiVorlagenDatenbank" + sAnd;
-      sKlammer = sKlammer + "DateiVorschauBild" + sAnd;
-      sKlammer = sKlammer + "Hinweistext" + sAnd;
-      sKlammer = sKlammer + "RowGUID" + sAnd;
-      sKlammer = sKlammer + "Sortierung" + sAnd;
+      sKlammer = sKlammer + "AenderungUser" + sKomma;
+      sKlammer = sKlammer + "AenderungVersion" + sKomma;
+      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
+      sKlammer = sKlammer + "Anzeige10er" + sKomma;
+      sKlammer = sKlammer + "Bezeichnung" + sKomma;
+      sKlammer = sKlammer + "DateiMusterDatenbank" + sKomma;
+      sKlammer = sKlammer + "DateiReport" + sKomma;
+      sKlammer = sKlammer + "DateiVorlagenDatenbank" + sKomma;
+      sKlammer = sKlammer + "DateiVorschauBild" + sKomma;
+      sKlammer = sKlammer + "Hinweistext" + sKomma;
+      sKlammer = sKlammer + "RowGUID" + sKomma;
+      sKlammer = sKlammer + "Sortierung" + sKomma;
       sKlammer = sKlammer + "Typ";
       sKlammer = sKlammer + " )";
 
       string sValue = " VALUES (";
 
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Anzeige10er) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.DateiMusterDatenbank) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.DateiReport) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.DateiVorlagenDatenbank) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.DateiVorschauBild) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Sortierung) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Anzeige10er) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.DateiMusterDatenbank) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.DateiReport) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.DateiVorlagenDatenbank) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.DateiVorschauBild) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Hinweistext) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Sortierung) + sKomma;
       sValue = sValue + DBUtils.MakeSQLString(o.Typ);
       sValue = sValue + " )";
 
@@ -208,22 +208,22 @@ namespace DAL
 
     private string BuildUpdateString(IEntityReportsCommon o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sUpdate = "UPDATE " + sTabelle + " SET ";
 
-      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sUpdate = sUpdate + "Anzeige10er = " + DBUtils.MakeSQLString(o.Anzeige10er) + sAnd;
-      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sUpdate = sUpdate + "DateiMusterDatenbank = " + DBUtils.MakeSQLString(o.DateiMusterDatenbank) + sAnd;
-      sUpdate = sUpdate + "DateiReport = " + DBUtils.MakeSQLString(o.DateiReport) + sAnd;
-      sUpdate = sUpdate + "DateiVorlagenDatenbank = " + DBUtils.MakeSQLString(o.DateiVorlagenDatenbank) + sAnd;
-      sUpdate = sUpdate + "DateiVorschauBild = " + DBUtils.MakeSQLString(o.DateiVorschauBild) + sAnd;
-      sUpdate = sUpdate + "Hinweistext = " + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
-      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
-      sUpdate = sUpdate + "Sortierung = " + DBUtils.MakeSQLString(o.Sortierung) + sAnd;
+      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sUpdate = sUpdate + "Anzeige10er = " + DBUtils.MakeSQLString(o.Anzeige10er) + sKomma;
+      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sUpdate = sUpdate + "DateiMusterDatenbank = " + DBUtils.MakeSQLString(o.DateiMusterDatenbank) + sKomma;
+      sUpdate = sUpdate + "DateiReport = " + DBUtils.MakeSQLString(o.DateiReport) + sKomma;
+      sUpdate = sUpdate + "DateiVorlagenDatenbank = " + DBUtils.MakeSQLString(o.DateiVorlagenDatenbank) + sKomma;
+      sUpdate = sUpdate + "DateiVorschauBild = " + DBUtils.MakeSQLString(o.DateiVorschauBild) + sKomma;
+      sUpdate = sUpdate + "Hinweistext = " + DBUtils.MakeSQLString(o.Hinweistext) + sKomma;
+      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
+      sUpdate = sUpdate + "Sortierung = " + DBUtils.MakeSQLString(o.Sortierung) + sKomma;
       sUpdate = sUpdate + "Typ = " + DBUtils.MakeSQLString(o.Typ);
 
       sUpdate = sUpdate + " WHERE ID = " + o.ID;

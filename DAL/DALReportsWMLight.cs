@@ -166,36 +166,36 @@ namespace DAL
 
     private string BuildAddString(IEntityReportsWMLight o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sInsert = "Insert into " + sTabelle;
 
       string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sAnd;
-      sKlammer = sKlammer + "AenderungVersion" + sAnd;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sAnd;
-      sKlammer = sKlammer + "Aktiv" + sAnd;
-      sKlammer = sKlammer + "Auswertungsart" + sAnd;
-      sKlammer = sKlammer + "Auswertungsgruppe" + sAnd;
-      sKlammer = sKlammer + "Bezeichnung" + sAnd;
-      sKlammer = sKlammer + "Hinweistext" + sAnd;
-      sKlammer = sKlammer + "ReportID" + sAnd;
-      sKlammer = sKlammer + "RowGUID" + sAnd;
+      sKlammer = sKlammer + "AenderungUser" + sKomma;
+      sKlammer = sKlammer + "AenderungVersion" + sKomma;
+      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
+      sKlammer = sKlammer + "Aktiv" + sKomma;
+      sKlammer = sKlammer + "Auswertungsart" + sKomma;
+      sKlammer = sKlammer + "Auswertungsgruppe" + sKomma;
+      sKlammer = sKlammer + "Bezeichnung" + sKomma;
+      sKlammer = sKlammer + "Hinweistext" + sKomma;
+      sKlammer = sKlammer + "ReportID" + sKomma;
+      sKlammer = sKlammer + "RowGUID" + sKomma;
       sKlammer = sKlammer + "Titel";
       sKlammer = sKlammer + " )";
 
       string sValue = " VALUES (";
 
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Aktiv) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsart) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.ReportID) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Aktiv) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsart) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Hinweistext) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.ReportID) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
       sValue = sValue + DBUtils.MakeSQLString(o.Titel);
       sValue = sValue + " )";
 
@@ -204,20 +204,20 @@ namespace DAL
 
     private string BuildUpdateString(IEntityReportsWMLight o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sUpdate = "UPDATE " + sTabelle + " SET ";
 
-      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sUpdate = sUpdate + "Aktiv = " + DBUtils.MakeSQLString(o.Aktiv) + sAnd;
-      sUpdate = sUpdate + "Auswertungsart = " + DBUtils.MakeSQLString(o.Auswertungsart) + sAnd;
-      sUpdate = sUpdate + "Auswertungsgruppe = " + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sAnd;
-      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sUpdate = sUpdate + "Hinweistext = " + DBUtils.MakeSQLString(o.Hinweistext) + sAnd;
-      sUpdate = sUpdate + "ReportID = " + DBUtils.MakeSQLString(o.ReportID) + sAnd;
-      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sAnd;
+      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sUpdate = sUpdate + "Aktiv = " + DBUtils.MakeSQLString(o.Aktiv) + sKomma;
+      sUpdate = sUpdate + "Auswertungsart = " + DBUtils.MakeSQLString(o.Auswertungsart) + sKomma;
+      sUpdate = sUpdate + "Auswertungsgruppe = " + DBUtils.MakeSQLString(o.Auswertungsgruppe) + sKomma;
+      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sUpdate = sUpdate + "Hinweistext = " + DBUtils.MakeSQLString(o.Hinweistext) + sKomma;
+      sUpdate = sUpdate + "ReportID = " + DBUtils.MakeSQLString(o.ReportID) + sKomma;
+      sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
       sUpdate = sUpdate + "Titel = " + DBUtils.MakeSQLString(o.Titel);
 
       sUpdate = sUpdate + " WHERE ID = " + o.ID;

@@ -63,17 +63,17 @@ namespace DAL
             DataSet dataSet = null;
 
             OpenConnection();
-            string update = "Select * from " + sTabelle;
+            string sSQL = "Select * from " + sTabelle;
             if (sWhere.Trim() != string.Empty)
             {
-                update += " WHERE " + sWhere;
+                sSQL += " WHERE " + sWhere;
             }
             if (sOrder.Trim() != string.Empty)
             {
-                update += " ORDER BY " + sOrder;
+                sSQL += " ORDER BY " + sOrder;
             }
 
-            OleDbDataAdapter da = new OleDbDataAdapter(update, connect);
+            OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
             dataSet = new DataSet();
             da.Fill(dataSet, sTabelle);
             CloseConnection();

@@ -166,28 +166,28 @@ namespace DAL
 
     private string BuildAddString(IEntityWettkampf o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sInsert = "Insert into " + sTabelle;
 
       string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sAnd;
-      sKlammer = sKlammer + "AenderungVersion" + sAnd;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sAnd;
-      sKlammer = sKlammer + "Bezeichnung" + sAnd;
-      sKlammer = sKlammer + "Bezeichnung2" + sAnd;
-      sKlammer = sKlammer + "Ort" + sAnd;
+      sKlammer = sKlammer + "AenderungUser" + sKomma;
+      sKlammer = sKlammer + "AenderungVersion" + sKomma;
+      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
+      sKlammer = sKlammer + "Bezeichnung" + sKomma;
+      sKlammer = sKlammer + "Bezeichnung2" + sKomma;
+      sKlammer = sKlammer + "Ort" + sKomma;
       sKlammer = sKlammer + "RowGUID";
       sKlammer = sKlammer + " )";
 
       string sValue = " VALUES (";
 
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung2) + sAnd;
-      sValue = sValue + DBUtils.MakeSQLString(o.Ort) + sAnd;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Bezeichnung2) + sKomma;
+      sValue = sValue + DBUtils.MakeSQLString(o.Ort) + sKomma;
       sValue = sValue + DBUtils.MakeSQLString(o.RowGUID);
       sValue = sValue + " )";
 
@@ -196,16 +196,16 @@ namespace DAL
 
     private string BuildUpdateString(IEntityWettkampf o)
     {
-      string sAnd = ", ";
+      string sKomma = ", ";
 
       string sUpdate = "UPDATE " + sTabelle + " SET ";
 
-      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sAnd;
-      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sAnd;
-      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sAnd;
-      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sAnd;
-      sUpdate = sUpdate + "Bezeichnung2 = " + DBUtils.MakeSQLString(o.Bezeichnung2) + sAnd;
-      sUpdate = sUpdate + "Ort = " + DBUtils.MakeSQLString(o.Ort) + sAnd;
+      sUpdate = sUpdate + "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+      sUpdate = sUpdate + "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+      sUpdate = sUpdate + "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+      sUpdate = sUpdate + "Bezeichnung = " + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma;
+      sUpdate = sUpdate + "Bezeichnung2 = " + DBUtils.MakeSQLString(o.Bezeichnung2) + sKomma;
+      sUpdate = sUpdate + "Ort = " + DBUtils.MakeSQLString(o.Ort) + sKomma;
       sUpdate = sUpdate + "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID);
 
       sUpdate = sUpdate + " WHERE ID = " + o.ID;

@@ -80,9 +80,9 @@ namespace DAL
                 s += " ORDER BY " + sOrder;
             }
 
-            OleDbDataAdapter daSportschuetze = new OleDbDataAdapter(s, connect);
+            OleDbDataAdapter da = new OleDbDataAdapter(s, connect);
             ds = new DataSet();
-            daSportschuetze.Fill(ds, sTabelle);
+            da.Fill(ds, sTabelle);
 
 			this.CloseConnection();
 
@@ -97,9 +97,9 @@ namespace DAL
             if (string.IsNullOrEmpty(sSQL))
                 sSQL = "SELECT * FROM " + sTabelle;
 
-            OleDbDataAdapter daSportschuetze = new OleDbDataAdapter(sSQL, connect);
+            OleDbDataAdapter da = new OleDbDataAdapter(sSQL, connect);
             ds = new DataSet();
-            daSportschuetze.Fill(ds, sTabelle);
+            da.Fill(ds, sTabelle);
 
             this.CloseConnection();
 

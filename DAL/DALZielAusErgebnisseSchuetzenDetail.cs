@@ -64,10 +64,10 @@ namespace DAL
    			if (sWhere.Trim() != String.Empty) {sqlText = sqlText + " WHERE " + sWhere;}
    			if (sOrder.Trim() != String.Empty) {sqlText = sqlText + " ORDER BY " + sOrder;}
    			
-    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
+    		System.Data.OleDb.OleDbDataAdapter da =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
     		
     		ds = new System.Data.DataSet();
-    		myCommand.Fill(ds,sTabelle);
+    		da.Fill(ds,sTabelle);
 
     		CloseConnection();
     			   				   		
@@ -83,10 +83,10 @@ namespace DAL
     		
    			if (string.IsNullOrEmpty(sSQL)) sSQL = "SELECT * FROM " + sTabelle;
    			
-    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sSQL, connect);
+    		System.Data.OleDb.OleDbDataAdapter da =new System.Data.OleDb.OleDbDataAdapter(sSQL, connect);
     		
     		ds = new System.Data.DataSet();
-    		myCommand.Fill(ds,sTabelle);
+    		da.Fill(ds,sTabelle);
 
     		CloseConnection();
     			   				   		
@@ -102,10 +102,10 @@ namespace DAL
     		
    			String sqlText = "SELECT DISTINCT " + sDatenFeld + " FROM " + sTabelle;
    		
-    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
+    		System.Data.OleDb.OleDbDataAdapter da =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
     		
     		ds = new System.Data.DataSet();
-    		myCommand.Fill(ds,sTabelle);
+    		da.Fill(ds,sTabelle);
 
     		CloseConnection();
     			   				   		
@@ -120,10 +120,10 @@ namespace DAL
     		
    			String sqlText = "SELECT DISTINCT " + sDatenFeld + ", ID FROM " + sTabelle;
    		
-    		System.Data.OleDb.OleDbDataAdapter myCommand =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
+    		System.Data.OleDb.OleDbDataAdapter da =new System.Data.OleDb.OleDbDataAdapter(sqlText, connect);
     		
     		ds = new System.Data.DataSet();
-    		myCommand.Fill(ds,sTabelle);
+    		da.Fill(ds,sTabelle);
 
     		CloseConnection();
     			   				   		
