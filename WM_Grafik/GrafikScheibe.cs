@@ -14,7 +14,7 @@ using System.Collections.Generic;
 namespace WM_Grafik {
     public class GrafikScheibe {
         private int _id;
-        private Graphics _e;
+        private Graphics _graphics;
         private Rectangle _rectangle;
         private IEntityScheiben eScheibe;
         private float basisFaktor;
@@ -38,8 +38,8 @@ namespace WM_Grafik {
         }
 
         public Graphics ScheibeGraphics {
-            get { return _e; }
-            set { _e = value; }
+            get { return _graphics; }
+            set { _graphics = value; }
         }
 
         public Rectangle ScheibeRectangle {
@@ -93,23 +93,23 @@ namespace WM_Grafik {
             Brush foreBrush = new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.ScheibenForeColor3D));
             Brush forebrushSpiegel = new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.SpiegelForeColor3D));
             if (ScheibeDaten.ScheibenAnzeigeWinkel != 0) {
-                _e.TranslateTransform(centerX, centerY);
-                _e.RotateTransform(-Convert.ToInt32(ScheibeDaten.ScheibenAnzeigeWinkel));
-                _e.TranslateTransform(-centerX, -centerY);
+                _graphics.TranslateTransform(centerX, centerY);
+                _graphics.RotateTransform(-Convert.ToInt32(ScheibeDaten.ScheibenAnzeigeWinkel));
+                _graphics.TranslateTransform(-centerX, -centerY);
             }
-            _e.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+            _graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
             // Half a target unit in pixels. Shifting the grey disc and the holes by this amount
             // down and right makes them show as a shadow beside the shaded target face, which is
             // drawn over them later.
             float diffZeichnen = Convert.ToSingle((0.5)*basisFaktor);
-            _e.FillRectangle(new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.ScheibenBackColor3D)), -1, -1, gWidth+1, gHeight+1);
+            _graphics.FillRectangle(new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.ScheibenBackColor3D)), -1, -1, gWidth+1, gHeight+1);
             // The grey disc sits under the 3D target, which is drawn on the bitmap later. Only its
             // offset edge stays visible, as the drop shadow.
-            _e.FillEllipse(new SolidBrush(Color.Gray), centerX - (scheibenDurch / 2 - diffZeichnen), centerY - (scheibenDurch / 2 - diffZeichnen), scheibenDurch, scheibenDurch);
+            _graphics.FillEllipse(new SolidBrush(Color.Gray), centerX - (scheibenDurch / 2 - diffZeichnen), centerY - (scheibenDurch / 2 - diffZeichnen), scheibenDurch, scheibenDurch);
             if (ScheibeDaten.ScheibenAnzeigeWinkel != 0) {
-                _e.TranslateTransform(centerX, centerY);
-                _e.RotateTransform(Convert.ToInt32(ScheibeDaten.ScheibenAnzeigeWinkel));
-                _e.TranslateTransform(-centerX, -centerY);
+                _graphics.TranslateTransform(centerX, centerY);
+                _graphics.RotateTransform(Convert.ToInt32(ScheibeDaten.ScheibenAnzeigeWinkel));
+                _graphics.TranslateTransform(-centerX, -centerY);
             }
 
 
@@ -126,9 +126,9 @@ namespace WM_Grafik {
                     // centre. The subtraction turns the centre into the ellipse's top-left corner.
                     // Example: X = 250 with factor 2 and centerX 250 gives 2.5 * 2 + 250 = 255 for
                     // the hit centre.
-                    float x = Convert.ToSingle(e.X) / (float)100 * basisFaktor + centerX - einschussDurch / 2;
-                    float y = Convert.ToSingle(e.Y) / (float)100 * basisFaktor + centerY - einschussDurch / 2;
-                    _e.FillEllipse(einschussBrush, x + diffZeichnen, y + diffZeichnen, einschussDurch, einschussDurch);
+                    float x = Convert.ToSingle(e.X) / 100 * basisFaktor + centerX - einschussDurch / 2;
+                    float y = Convert.ToSingle(e.Y) / 100 * basisFaktor + centerY - einschussDurch / 2;
+                    _graphics.FillEllipse(einschussBrush, x + diffZeichnen, y + diffZeichnen, einschussDurch, einschussDurch);
                     einschussPen.Dispose();
                     einschussBrush.Dispose();
                 }
@@ -150,8 +150,8 @@ namespace WM_Grafik {
                 if (e.Aktiv == false) {
                     Pen einschussPen = new Pen(ColorFontUtils.ColorFromString(ScheibeDaten.EinschussBorderColor), ScheibeDaten.EinschussLineWidth);
                     float einschussDurch = Convert.ToSingle(ScheibeDaten.EinschussDurchmesser * basisFaktor);
-                    float x = Convert.ToSingle(e.X) / (float)100 * basisFaktor + centerX - einschussDurch / 2;
-                    float y = Convert.ToSingle(e.Y) / (float)100 * basisFaktor + centerY - einschussDurch / 2;
+                    float x = Convert.ToSingle(e.X) / 100 * basisFaktor + centerX - einschussDurch / 2;
+                    float y = Convert.ToSingle(e.Y) / 100 * basisFaktor + centerY - einschussDurch / 2;
                     helpGraphics.FillEllipse(new SolidBrush(helpColor),x,y,einschussDurch,einschussDurch);
                     einschussPen.Dispose();
                 }
@@ -159,7 +159,7 @@ namespace WM_Grafik {
             backgroundBmp.MakeTransparent(helpColor);
             // The bitmap is the same size as the rectangle and is drawn unscaled at the origin.
             // Its pixels therefore line up with the shadow and holes drawn directly on _e.
-            _e.DrawImageUnscaled(backgroundBmp, 0, 0);
+            _graphics.DrawImageUnscaled(backgroundBmp, 0, 0);
             backgroundBmp.Dispose();
         }
         // ENDE ScheibeZeichnenMitSchatten
@@ -169,7 +169,7 @@ namespace WM_Grafik {
         /// In diese Procedure wird die Scheibe für den Schießstand gezeichnet.
         /// </summary>
         public void ZeichnenScheibe() {
-            ZeichnenScheibe(_e);
+            ZeichnenScheibe(_graphics);
         }
         private void ZeichnenScheibe3D(Graphics graphics) {
             ZeichnenScheibe(graphics,true);
@@ -273,26 +273,26 @@ namespace WM_Grafik {
                 penRinge.Dispose();
             }
             // Zahlen in die Scheibe schreiben
-            int ringZahl = Convert.ToInt32(ScheibeDaten.ScheibenRingAussen)-1;
-            int zahlenBis = Convert.ToInt32(ScheibeDaten.ScheibenZahlenBis);
-            int scheibenAus = Convert.ToInt32( ScheibeDaten.ScheibenRingAussen);
-            int scheibenAnzRinge = Convert.ToInt32(ScheibeDaten.ScheibenAnzRinge);
+            int ringZahl = ScheibeDaten.ScheibenRingAussen-1;
+            int zahlenBis = ScheibeDaten.ScheibenZahlenBis;
+            int scheibenAus = ScheibeDaten.ScheibenRingAussen;
+            int scheibenAnzRinge = ScheibeDaten.ScheibenAnzRinge;
             float spiegelX = Convert.ToSingle(centerX - ScheibeDaten.SpiegelDurch * basisFaktor / 2);
             float spiegelY = Convert.ToSingle(centerY - ScheibeDaten.SpiegelDurch * basisFaktor / 2);
             float spiegelX1 = Convert.ToSingle(centerX + ScheibeDaten.SpiegelDurch * basisFaktor / 2);
             float spiegelY1 = Convert.ToSingle(centerY + ScheibeDaten.SpiegelDurch * basisFaktor / 2);
-            float angle = 0;
-            float angle1 = 0;
-            float angle2 = 0;
-            float angle3 = 0;
+            float winkelLinks = 0;
+            float winkelRechts = 0;
+            float winkelOben = 0;
+            float winkelUnten = 0;
             // With ScheibenZahlenCenter set, the numbers are turned so each one faces the centre:
             // left 270, right 90, top 0, bottom 180 degrees. Otherwise every angle stays 0 and the
             // text is drawn upright.
             if(ScheibeDaten.ScheibenZahlenCenter != 0) {
-                angle = 270f;
-                angle1 = 90f;
-                angle2 = 0f;
-                angle3 = 180f;
+                winkelLinks = 270f;
+                winkelRechts = 90f;
+                winkelOben = 0f;
+                winkelUnten = 180f;
             }
             // From the outermost band inward, one label per band until the band valued
             // ScheibenRingAussen. Together with ringZahl this pairs band index i with a ring
@@ -346,9 +346,9 @@ namespace WM_Grafik {
                             // rotate. The two reverse calls afterwards must mirror them exactly,
                             // or every later label and the final rotation would be offset.
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle2);
+                            graphics.RotateTransform(winkelOben);
                             graphics.DrawString(ringZahl.ToString(), fontSpiegel, fontBrushSpiegel, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle2);
+                            graphics.RotateTransform(-winkelOben);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -357,9 +357,9 @@ namespace WM_Grafik {
                     } else {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle2);
+                            graphics.RotateTransform(winkelOben);
                             graphics.DrawString(ringZahl.ToString(), font, fontBrush, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle2);
+                            graphics.RotateTransform(-winkelOben);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -372,9 +372,9 @@ namespace WM_Grafik {
                     if (yStart <= spiegelY1) {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle3);
+                            graphics.RotateTransform(winkelUnten);
                             graphics.DrawString(ringZahl.ToString(), fontSpiegel, fontBrushSpiegel, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle3);
+                            graphics.RotateTransform(-winkelUnten);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -383,9 +383,9 @@ namespace WM_Grafik {
                     } else {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle3);
+                            graphics.RotateTransform(winkelUnten);
                             graphics.DrawString(ringZahl.ToString(), font, fontBrush, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle3);
+                            graphics.RotateTransform(-winkelUnten);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -398,9 +398,9 @@ namespace WM_Grafik {
                     if (xStart >= spiegelX) {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle);
+                            graphics.RotateTransform(winkelLinks);
                             graphics.DrawString(ringZahl.ToString(), fontSpiegel, fontBrushSpiegel, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle);
+                            graphics.RotateTransform(-winkelLinks);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -409,9 +409,9 @@ namespace WM_Grafik {
                     } else {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle);
+                            graphics.RotateTransform(winkelLinks);
                             graphics.DrawString(ringZahl.ToString(), font, fontBrush, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle);
+                            graphics.RotateTransform(-winkelLinks);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -424,9 +424,9 @@ namespace WM_Grafik {
                     if (xStart <= spiegelX1) {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle1);
+                            graphics.RotateTransform(winkelRechts);
                             graphics.DrawString(ringZahl.ToString(), fontSpiegel, fontBrushSpiegel, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle1);
+                            graphics.RotateTransform(-winkelRechts);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -436,9 +436,9 @@ namespace WM_Grafik {
                     } else {
                         if (ScheibeDaten.ScheibenZahlenCenter != 0) {
                             graphics.TranslateTransform(xStart, yStart);
-                            graphics.RotateTransform(angle1);
+                            graphics.RotateTransform(winkelRechts);
                             graphics.DrawString(ringZahl.ToString(), font, fontBrush, 0, 0, strFormat);
-                            graphics.RotateTransform(-angle1);
+                            graphics.RotateTransform(-winkelRechts);
                             graphics.TranslateTransform(-xStart, -yStart);
 
                         } else {
@@ -518,8 +518,8 @@ namespace WM_Grafik {
                         // diameter 160 and 5 percent give 8 units, so with factor 2 each arm
                         // reaches 8 pixels from the hit.
                         float halbeBreite = Convert.ToSingle(ScheibeDaten.ScheibenGesDurch / 100 * ScheibeDaten.TrefferzentrumDurchProz) * basisFaktor / 2;
-                        _e.DrawLine(trefferPen, xx - halbeBreite, yy, xx + halbeBreite, yy);
-                        _e.DrawLine(trefferPen, xx, yy - halbeBreite, xx, yy + halbeBreite);
+                        _graphics.DrawLine(trefferPen, xx - halbeBreite, yy, xx + halbeBreite, yy);
+                        _graphics.DrawLine(trefferPen, xx, yy - halbeBreite, xx, yy + halbeBreite);
                         trefferPen.Dispose();
                         break;
                     case ANZEIGE_RINGE.VOLL:
@@ -559,11 +559,11 @@ namespace WM_Grafik {
                         float diameter = Convert.ToSingle(ScheibeDaten.EinschussDurchmesser * basisFaktor);
                         float x = Convert.ToSingle(e.X) / 100 * basisFaktor + centerX - diameter / 2;
                         float y = Convert.ToSingle(e.Y) / 100 * basisFaktor + centerY - diameter / 2;
-                        _e.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
+                        _graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                         if(ringFill == ANZEIGE_RINGE.VOLL) {
-                            _e.FillEllipse(einschussBrush, x, y, diameter, diameter);
+                            _graphics.FillEllipse(einschussBrush, x, y, diameter, diameter);
                         }
-                        _e.DrawEllipse(einschussPen, x, y, diameter, diameter);
+                        _graphics.DrawEllipse(einschussPen, x, y, diameter, diameter);
                         einschussPen.Dispose();
                         einschussBrush.Dispose();
                         break;
@@ -589,21 +589,21 @@ namespace WM_Grafik {
             }
             halteX /= einzelSchusses.Count;
             halteY /= einzelSchusses.Count;
-            halteX = Convert.ToSingle(halteX) / 100 * basisFaktor + centerX;
-            halteY = Convert.ToSingle(halteY) / 100 * basisFaktor + centerY;
+            halteX = halteX / 100 * basisFaktor + centerX;
+            halteY = halteY / 100 * basisFaktor + centerY;
             Pen haltePen = new Pen(ColorFontUtils.ColorFromString(ScheibeDaten.HaltepunktBorderColor), ScheibeDaten.HaltepunktDrawWidth);
             float halbeBreite = Convert.ToSingle(ScheibeDaten.ScheibenGesDurch / 100 * ScheibeDaten.HaltepunktDurchProz) * basisFaktor / 2;
             float durch = Convert.ToSingle(ScheibeDaten.EinschussDurchmesser * basisFaktor);
             switch(ScheibeDaten.HaltepunktForm) {
             case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZ:
-                _e.DrawLine(haltePen, halteX - halbeBreite, halteY, halteX + halbeBreite, halteY);
-                _e.DrawLine(haltePen, halteX, halteY - halbeBreite, halteX, halteY + halbeBreite);
+                _graphics.DrawLine(haltePen, halteX - halbeBreite, halteY, halteX + halbeBreite, halteY);
+                _graphics.DrawLine(haltePen, halteX, halteY - halbeBreite, halteX, halteY + halbeBreite);
                 break;
             case HALTEPUNKT_FORM.HALTEPUNKT_FORM_X:
                 // The arms of the X use half of halbeBreite on each axis, so the X comes out
                 // smaller than the cross of the same setting.
-                _e.DrawLine(haltePen, halteX - halbeBreite/2, halteY + halbeBreite/2, halteX + halbeBreite/2, halteY -  halbeBreite/2);
-                _e.DrawLine(haltePen, halteX - halbeBreite/2, halteY - halbeBreite/2, halteX + halbeBreite/2, halteY +  halbeBreite/2);
+                _graphics.DrawLine(haltePen, halteX - halbeBreite/2, halteY + halbeBreite/2, halteX + halbeBreite/2, halteY -  halbeBreite/2);
+                _graphics.DrawLine(haltePen, halteX - halbeBreite/2, halteY - halbeBreite/2, halteX + halbeBreite/2, halteY +  halbeBreite/2);
                 break;
             case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREIS:
                 // Ellipses are placed by their top-left corner, so the centre is moved back by
@@ -611,23 +611,23 @@ namespace WM_Grafik {
                 // the cross stays centred.
                 halteX -= durch / 2;
                 halteY -= durch / 2;
-                _e.DrawEllipse(haltePen, halteX, halteY, durch, durch);
+                _graphics.DrawEllipse(haltePen, halteX, halteY, durch, durch);
                 break;
             case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZKREIS:
-                _e.DrawLine(haltePen, halteX - halbeBreite, halteY, halteX + halbeBreite, halteY);
-                _e.DrawLine(haltePen, halteX, halteY - halbeBreite, halteX, halteY + halbeBreite);
+                _graphics.DrawLine(haltePen, halteX - halbeBreite, halteY, halteX + halbeBreite, halteY);
+                _graphics.DrawLine(haltePen, halteX, halteY - halbeBreite, halteX, halteY + halbeBreite);
                 durch = Convert.ToSingle(ScheibeDaten.EinschussDurchmesser * basisFaktor);
                 halteX -= durch / 2;
                 halteY -= durch / 2;
-                _e.DrawEllipse(haltePen, halteX, halteY, durch, durch);
+                _graphics.DrawEllipse(haltePen, halteX, halteY, durch, durch);
                 break;
             case HALTEPUNKT_FORM.HALTEPUNKT_FORM_FILLCIRCLE:
                 halteX -= durch / 2;
                 halteY -= durch / 2;
                 if(FillRing) {
-                    _e.FillEllipse(new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.HaltepunktFillColor)), halteX, halteY, durch, durch);
+                    _graphics.FillEllipse(new SolidBrush(ColorFontUtils.ColorFromString(ScheibeDaten.HaltepunktFillColor)), halteX, halteY, durch, durch);
                 }
-                _e.DrawEllipse(haltePen, halteX, halteY, durch, durch);
+                _graphics.DrawEllipse(haltePen, halteX, halteY, durch, durch);
                 break;
             }
             haltePen.Dispose();
