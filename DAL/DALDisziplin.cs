@@ -235,39 +235,39 @@ namespace DAL
         {
 			string sKomma = ", ";
 			string sSQL   = "";
-			string sSQLb, sSQLc;
+			string sFields, sValues;
 
 			sSQL  = "Insert into " + sTabelle;
 
 			//Datenfelder
-			sSQLb = " (" ; 
-			sSQLb = sSQLb + "AenderungUser" + sKomma ;
-			sSQLb = sSQLb + "AenderungVersion" + sKomma ;
-			sSQLb = sSQLb + "AenderungZeitpunkt" + sKomma ;
-			sSQLb = sSQLb + "Bezeichnung" + sKomma ;
-			sSQLb = sSQLb + "EinzelSerieAnzahlschuss" + sKomma ;
-			sSQLb = sSQLb + "HauptSerieAnzahlschuss" + sKomma ;
-			sSQLb = sSQLb + "RowGUID" + sKomma ;
-			sSQLb = sSQLb + "SchuetzenMannschaft" + sKomma ;
-			sSQLb = sSQLb + "WettkampfID" + sKomma ;
-			sSQLb = sSQLb + "Zehntelwertung" ;
-			sSQLb = sSQLb + " )" ;
+			sFields = " (" ; 
+			sFields = sFields + "AenderungUser" + sKomma ;
+			sFields = sFields + "AenderungVersion" + sKomma ;
+			sFields = sFields + "AenderungZeitpunkt" + sKomma ;
+			sFields = sFields + "Bezeichnung" + sKomma ;
+			sFields = sFields + "EinzelSerieAnzahlschuss" + sKomma ;
+			sFields = sFields + "HauptSerieAnzahlschuss" + sKomma ;
+			sFields = sFields + "RowGUID" + sKomma ;
+			sFields = sFields + "SchuetzenMannschaft" + sKomma ;
+			sFields = sFields + "WettkampfID" + sKomma ;
+			sFields = sFields + "Zehntelwertung" ;
+			sFields = sFields + " )" ;
 
 			//Daten
-			sSQLc = " VALUES (" ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.EinzelSerieAnzahlschuss) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.HauptSerieAnzahlschuss) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.SchuetzenMannschaft) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.WettkampfID) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString((int)o.Zehntelwertung) ;
-			sSQLc = sSQLc + " )" ;
+			sValues = " VALUES (" ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Bezeichnung) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.EinzelSerieAnzahlschuss) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.HauptSerieAnzahlschuss) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.SchuetzenMannschaft) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.WettkampfID) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString((int)o.Zehntelwertung) ;
+			sValues = sValues + " )" ;
 
-            return sSQL + sSQLb + sSQLc;
+            return sSQL + sFields + sValues;
 		}
 
 

@@ -181,40 +181,40 @@ namespace DAL
         private string BuildAddString(IEntity.IEntityErgebnis o)
         {
             string sSQL;
-            string s1, s2;
+            string sFields, sValues;
             const string scomma = ", ";
 
             sSQL = "Insert into " + sTabelle;
 
-            s1 = " (";
-            s1 += "AenderungUser" + scomma;
-            s1 += "AenderungVersion" + scomma;
-            s1 += "AenderungZeitpunkt" + scomma;
-            s1 += "AktuellAnzahlSchuss" + scomma;
-            s1 += "DisziplinID" + scomma;
-            s1 += "RingeSerie" + scomma;
-            s1 += "RingeSerieZehntel" + scomma;
-            s1 += "RowGUID" + scomma;
-            s1 += "ScheibenTyp" + scomma;
-            s1 += "SchuetzeID" + scomma;
-            s1 += "SpeicherTag";
-            s1 += " )";
+            sFields = " (";
+            sFields += "AenderungUser" + scomma;
+            sFields += "AenderungVersion" + scomma;
+            sFields += "AenderungZeitpunkt" + scomma;
+            sFields += "AktuellAnzahlSchuss" + scomma;
+            sFields += "DisziplinID" + scomma;
+            sFields += "RingeSerie" + scomma;
+            sFields += "RingeSerieZehntel" + scomma;
+            sFields += "RowGUID" + scomma;
+            sFields += "ScheibenTyp" + scomma;
+            sFields += "SchuetzeID" + scomma;
+            sFields += "SpeicherTag";
+            sFields += " )";
 
-            s2 = " VALUES (";
-            s2 += Common.DBUtils.MakeSQLString(o.AenderungUser) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.AenderungVersion) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.AktuellAnzahlSchuss) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.DisziplinID) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.RingeSerie) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.RingeSerieZehntel) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.RowGUID) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.ScheibenTyp) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.SchuetzeID) + scomma;
-            s2 += Common.DBUtils.MakeSQLString(o.SpeicherTag);
-            s2 += " )";
+            sValues = " VALUES (";
+            sValues += Common.DBUtils.MakeSQLString(o.AenderungUser) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.AenderungVersion) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.AenderungZeitpunkt) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.AktuellAnzahlSchuss) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.DisziplinID) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.RingeSerie) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.RingeSerieZehntel) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.RowGUID) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.ScheibenTyp) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.SchuetzeID) + scomma;
+            sValues += Common.DBUtils.MakeSQLString(o.SpeicherTag);
+            sValues += " )";
 
-            return sSQL + s1 + s2;
+            return sSQL + sFields + sValues;
         }
 
         private string BuildUpdateString(IEntity.IEntityErgebnis o)

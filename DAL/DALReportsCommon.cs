@@ -170,21 +170,21 @@ namespace DAL
 
       string sInsert = "Insert into " + sTabelle;
 
-      string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sKomma;
-      sKlammer = sKlammer + "AenderungVersion" + sKomma;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
-      sKlammer = sKlammer + "Anzeige10er" + sKomma;
-      sKlammer = sKlammer + "Bezeichnung" + sKomma;
-      sKlammer = sKlammer + "DateiMusterDatenbank" + sKomma;
-      sKlammer = sKlammer + "DateiReport" + sKomma;
-      sKlammer = sKlammer + "DateiVorlagenDatenbank" + sKomma;
-      sKlammer = sKlammer + "DateiVorschauBild" + sKomma;
-      sKlammer = sKlammer + "Hinweistext" + sKomma;
-      sKlammer = sKlammer + "RowGUID" + sKomma;
-      sKlammer = sKlammer + "Sortierung" + sKomma;
-      sKlammer = sKlammer + "Typ";
-      sKlammer = sKlammer + " )";
+      string sFields = " (";
+      sFields = sFields + "AenderungUser" + sKomma;
+      sFields = sFields + "AenderungVersion" + sKomma;
+      sFields = sFields + "AenderungZeitpunkt" + sKomma;
+      sFields = sFields + "Anzeige10er" + sKomma;
+      sFields = sFields + "Bezeichnung" + sKomma;
+      sFields = sFields + "DateiMusterDatenbank" + sKomma;
+      sFields = sFields + "DateiReport" + sKomma;
+      sFields = sFields + "DateiVorlagenDatenbank" + sKomma;
+      sFields = sFields + "DateiVorschauBild" + sKomma;
+      sFields = sFields + "Hinweistext" + sKomma;
+      sFields = sFields + "RowGUID" + sKomma;
+      sFields = sFields + "Sortierung" + sKomma;
+      sFields = sFields + "Typ";
+      sFields = sFields + " )";
 
       string sValue = " VALUES (";
 
@@ -203,7 +203,7 @@ namespace DAL
       sValue = sValue + DBUtils.MakeSQLString(o.Typ);
       sValue = sValue + " )";
 
-      return sInsert + sKlammer + sValue;
+      return sInsert + sFields + sValue;
     }
 
     private string BuildUpdateString(IEntityReportsCommon o)

@@ -170,19 +170,19 @@ namespace DAL
 
       string sInsert = "Insert into " + sTabelle;
 
-      string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sKomma;
-      sKlammer = sKlammer + "AenderungVersion" + sKomma;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
-      sKlammer = sKlammer + "Aktiv" + sKomma;
-      sKlammer = sKlammer + "Auswertungsart" + sKomma;
-      sKlammer = sKlammer + "Auswertungsgruppe" + sKomma;
-      sKlammer = sKlammer + "Bezeichnung" + sKomma;
-      sKlammer = sKlammer + "Hinweistext" + sKomma;
-      sKlammer = sKlammer + "ReportID" + sKomma;
-      sKlammer = sKlammer + "RowGUID" + sKomma;
-      sKlammer = sKlammer + "Titel";
-      sKlammer = sKlammer + " )";
+      string sFields = " (";
+      sFields = sFields + "AenderungUser" + sKomma;
+      sFields = sFields + "AenderungVersion" + sKomma;
+      sFields = sFields + "AenderungZeitpunkt" + sKomma;
+      sFields = sFields + "Aktiv" + sKomma;
+      sFields = sFields + "Auswertungsart" + sKomma;
+      sFields = sFields + "Auswertungsgruppe" + sKomma;
+      sFields = sFields + "Bezeichnung" + sKomma;
+      sFields = sFields + "Hinweistext" + sKomma;
+      sFields = sFields + "ReportID" + sKomma;
+      sFields = sFields + "RowGUID" + sKomma;
+      sFields = sFields + "Titel";
+      sFields = sFields + " )";
 
       string sValue = " VALUES (";
 
@@ -199,7 +199,7 @@ namespace DAL
       sValue = sValue + DBUtils.MakeSQLString(o.Titel);
       sValue = sValue + " )";
 
-      return sInsert + sKlammer + sValue;
+      return sInsert + sFields + sValue;
     }
 
     private string BuildUpdateString(IEntityReportsWMLight o)

@@ -170,15 +170,15 @@ namespace DAL
 
       string sInsert = "Insert into " + sTabelle;
 
-      string sKlammer = " (";
-      sKlammer = sKlammer + "AenderungUser" + sKomma;
-      sKlammer = sKlammer + "AenderungVersion" + sKomma;
-      sKlammer = sKlammer + "AenderungZeitpunkt" + sKomma;
-      sKlammer = sKlammer + "Bezeichnung" + sKomma;
-      sKlammer = sKlammer + "Bezeichnung2" + sKomma;
-      sKlammer = sKlammer + "Ort" + sKomma;
-      sKlammer = sKlammer + "RowGUID";
-      sKlammer = sKlammer + " )";
+      string sFields = " (";
+      sFields = sFields + "AenderungUser" + sKomma;
+      sFields = sFields + "AenderungVersion" + sKomma;
+      sFields = sFields + "AenderungZeitpunkt" + sKomma;
+      sFields = sFields + "Bezeichnung" + sKomma;
+      sFields = sFields + "Bezeichnung2" + sKomma;
+      sFields = sFields + "Ort" + sKomma;
+      sFields = sFields + "RowGUID";
+      sFields = sFields + " )";
 
       string sValue = " VALUES (";
 
@@ -191,7 +191,7 @@ namespace DAL
       sValue = sValue + DBUtils.MakeSQLString(o.RowGUID);
       sValue = sValue + " )";
 
-      return sInsert + sKlammer + sValue;
+      return sInsert + sFields + sValue;
     }
 
     private string BuildUpdateString(IEntityWettkampf o)

@@ -235,35 +235,35 @@ namespace DAL
         {
 			string sKomma = ", ";
 			string sSQL   = "";
-			string sSQLb, sSQLc;
+			string sFields, sValues;
 
 			sSQL  = "Insert into " + sTabelle;
 
 			//Datenfelder
-			sSQLb = " (" ; 
-			sSQLb = sSQLb + "AenderungUser" + sKomma ;
-			sSQLb = sSQLb + "AenderungVersion" + sKomma ;
-			sSQLb = sSQLb + "AenderungZeitpunkt" + sKomma ;
-			sSQLb = sSQLb + "AName" + sKomma ;
-			sSQLb = sSQLb + "FehlerBez" + sKomma ;
-			sSQLb = sSQLb + "Feld" + sKomma ;
-			sSQLb = sSQLb + "RowGUID" + sKomma ;
-			sSQLb = sSQLb + "Satz" ;
-			sSQLb = sSQLb + " )" ;
+			sFields = " (" ; 
+			sFields = sFields + "AenderungUser" + sKomma ;
+			sFields = sFields + "AenderungVersion" + sKomma ;
+			sFields = sFields + "AenderungZeitpunkt" + sKomma ;
+			sFields = sFields + "AName" + sKomma ;
+			sFields = sFields + "FehlerBez" + sKomma ;
+			sFields = sFields + "Feld" + sKomma ;
+			sFields = sFields + "RowGUID" + sKomma ;
+			sFields = sFields + "Satz" ;
+			sFields = sFields + " )" ;
 
 			//Daten
-			sSQLc = " VALUES (" ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AName) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.FehlerBez) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Feld) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Satz) ;
-			sSQLc = sSQLc + " )" ;
+			sValues = " VALUES (" ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AName) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.FehlerBez) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Feld) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Satz) ;
+			sValues = sValues + " )" ;
 
-            return sSQL + sSQLb + sSQLc;
+            return sSQL + sFields + sValues;
 		}
 
 

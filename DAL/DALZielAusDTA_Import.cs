@@ -235,47 +235,47 @@ namespace DAL
         {
 			string sKomma = ", ";
 			string sSQL   = "";
-			string sSQLb, sSQLc;
+			string sFields, sValues;
 
 			sSQL  = "Insert into " + sTabelle;
 
 			//Datenfelder
-			sSQLb = " (" ; 
-			sSQLb = sSQLb + "AenderungUser" + sKomma ;
-			sSQLb = sSQLb + "AenderungVersion" + sKomma ;
-			sSQLb = sSQLb + "AenderungZeitpunkt" + sKomma ;
-			sSQLb = sSQLb + "AName" + sKomma ;
-			sSQLb = sSQLb + "Betrag" + sKomma ;
-			sSQLb = sSQLb + "BlzA" + sKomma ;
-			sSQLb = sSQLb + "BlzE" + sKomma ;
-			sSQLb = sSQLb + "EName" + sKomma ;
-			sSQLb = sSQLb + "KontoA" + sKomma ;
-			sSQLb = sSQLb + "KontoE" + sKomma ;
-			sSQLb = sSQLb + "Kundennr" + sKomma ;
-			sSQLb = sSQLb + "RowGUID" + sKomma ;
-			sSQLb = sSQLb + "Verwendung_1" + sKomma ;
-			sSQLb = sSQLb + "Verwendung_2" ;
-			sSQLb = sSQLb + " )" ;
+			sFields = " (" ; 
+			sFields = sFields + "AenderungUser" + sKomma ;
+			sFields = sFields + "AenderungVersion" + sKomma ;
+			sFields = sFields + "AenderungZeitpunkt" + sKomma ;
+			sFields = sFields + "AName" + sKomma ;
+			sFields = sFields + "Betrag" + sKomma ;
+			sFields = sFields + "BlzA" + sKomma ;
+			sFields = sFields + "BlzE" + sKomma ;
+			sFields = sFields + "EName" + sKomma ;
+			sFields = sFields + "KontoA" + sKomma ;
+			sFields = sFields + "KontoE" + sKomma ;
+			sFields = sFields + "Kundennr" + sKomma ;
+			sFields = sFields + "RowGUID" + sKomma ;
+			sFields = sFields + "Verwendung_1" + sKomma ;
+			sFields = sFields + "Verwendung_2" ;
+			sFields = sFields + " )" ;
 
 			//Daten
-			sSQLc = " VALUES (" ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.AName) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Betrag) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.BlzA) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.BlzE) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.EName) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.KontoA) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.KontoE) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Kundennr) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Verwendung_1) + sKomma ;
-			sSQLc = sSQLc + DBUtils.MakeSQLString(o.Verwendung_2) ;
-			sSQLc = sSQLc + " )" ;
+			sValues = " VALUES (" ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungUser) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungVersion)    + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.AName) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Betrag) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.BlzA) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.BlzE) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.EName) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.KontoA) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.KontoE) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Kundennr) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.RowGUID) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Verwendung_1) + sKomma ;
+			sValues = sValues + DBUtils.MakeSQLString(o.Verwendung_2) ;
+			sValues = sValues + " )" ;
 
-            return sSQL + sSQLb + sSQLc;
+            return sSQL + sFields + sValues;
 		}
 
 

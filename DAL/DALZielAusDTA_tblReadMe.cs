@@ -209,47 +209,44 @@ namespace DAL
         #region private SQL-String Bildung für INSERT / UPDATE / DELETE
         private string BuildAddString(IEntityZielAusDTA_tblReadMe o)
         {
-            string sRet = "";
             string sKomma = ", ";
 
-            string sSQLO ,sSQLT;
+            string sSQL ,sValues;
 
-            sSQLO = "Insert into " + sTabelle;
-            sSQLO += " (";
-            sSQLO += "AenderungUser" + sKomma;
-            sSQLO += "AenderungVersion" + sKomma;
-            sSQLO += "AenderungZeitpunkt" + sKomma;
-            sSQLO += "Readtext" + sKomma;
-            sSQLO += "RowGUID";
-            sSQLO += " )";
+            sSQL = "Insert into " + sTabelle;
+            sSQL += " (";
+            sSQL += "AenderungUser" + sKomma;
+            sSQL += "AenderungVersion" + sKomma;
+            sSQL += "AenderungZeitpunkt" + sKomma;
+            sSQL += "Readtext" + sKomma;
+            sSQL += "RowGUID";
+            sSQL += " )";
 
-            sSQLT = " VALUES (";
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID );
-            sSQLT += " )";
+            sValues = " VALUES (";
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID );
+            sValues += " )";
 
-            sRet = sSQLO + sSQLT;
-
-            return sRet;
+            return sSQL + sValues;
         }
 
         private string BuildUpdateString(IEntityZielAusDTA_tblReadMe o)
         {
             string sKomma = ", ";
-            string sSQLO;
+            string sSQL;
 
-            sSQLO = "UPDATE " + sTabelle + " SET ";
-            sSQLO += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser) + sKomma;
-            sSQLO += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
-            sSQLO += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt) + sKomma;
-            sSQLO += "Readtext = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext) + sKomma;
-            sSQLO += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID);
-            sSQLO += " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
+            sSQL = "UPDATE " + sTabelle + " SET ";
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt) + sKomma;
+            sSQL += "Readtext = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID);
+            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
 
-            return sSQLO;
+            return sSQL;
         }
 
         private string BuildDeleteString(IEntityZielAusDTA_tblReadMe o)

@@ -209,68 +209,65 @@ namespace DAL
         #region private SQL-String Bildung für INSERT / UPDATE / DELETE
         private string BuildAddString(IEntityZielAusSchussbildDaten o)
         {
-            string sRet = "";
             string sKomma = ", ";
 
-            string sSQLO ,sSQLT;
+            string sSQL ,sValues;
 
-            sSQLO = "Insert into " + sTabelle;
-            sSQLO += " (";
-            sSQLO += "AenderungUser" + sKomma;
-            sSQLO += "AenderungVersion" + sKomma;
-            sSQLO += "AenderungZeitpunkt" + sKomma;
-            sSQLO += "BildDateiName" + sKomma;
-            sSQLO += "IDGesamt" + sKomma;
-            sSQLO += "RingMit" + sKomma;
-            sSQLO += "RingOhne" + sKomma;
-            sSQLO += "RowGUID" + sKomma;
-            sSQLO += "Schuss" + sKomma;
-            sSQLO += "Teiler" + sKomma;
-            sSQLO += "X" + sKomma;
-            sSQLO += "Y";
-            sSQLO += " )";
+            sSQL = "Insert into " + sTabelle;
+            sSQL += " (";
+            sSQL += "AenderungUser" + sKomma;
+            sSQL += "AenderungVersion" + sKomma;
+            sSQL += "AenderungZeitpunkt" + sKomma;
+            sSQL += "BildDateiName" + sKomma;
+            sSQL += "IDGesamt" + sKomma;
+            sSQL += "RingMit" + sKomma;
+            sSQL += "RingOhne" + sKomma;
+            sSQL += "RowGUID" + sKomma;
+            sSQL += "Schuss" + sKomma;
+            sSQL += "Teiler" + sKomma;
+            sSQL += "X" + sKomma;
+            sSQL += "Y";
+            sSQL += " )";
 
-            sSQLT = " VALUES (";
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y );
-            sSQLT += " )";
+            sValues = " VALUES (";
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y );
+            sValues += " )";
 
-            sRet = sSQLO + sSQLT;
-
-            return sRet;
+            return sSQL + sValues;
         }
 
         private string BuildUpdateString(IEntityZielAusSchussbildDaten o)
         {
             string sKomma = ", ";
-            string sSQLO;
+            string sSQL;
 
-            sSQLO = "UPDATE " + sTabelle + " SET ";
-            sSQLO += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser) + sKomma;
-            sSQLO += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
-            sSQLO += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt) + sKomma;
-            sSQLO += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName) + sKomma;
-            sSQLO += "IDGesamt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt) + sKomma;
-            sSQLO += "RingMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit) + sKomma;
-            sSQLO += "RingOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne) + sKomma;
-            sSQLO += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID) + sKomma;
-            sSQLO += "Schuss = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss) + sKomma;
-            sSQLO += "Teiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler) + sKomma;
-            sSQLO += "X = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X) + sKomma;
-            sSQLO += "Y = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y);
-            sSQLO += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
+            sSQL = "UPDATE " + sTabelle + " SET ";
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt) + sKomma;
+            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName) + sKomma;
+            sSQL += "IDGesamt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt) + sKomma;
+            sSQL += "RingMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit) + sKomma;
+            sSQL += "RingOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID) + sKomma;
+            sSQL += "Schuss = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss) + sKomma;
+            sSQL += "Teiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler) + sKomma;
+            sSQL += "X = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X) + sKomma;
+            sSQL += "Y = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y);
+            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
 
-            return sSQLO;
+            return sSQL;
         }
 
         private string BuildDeleteString(IEntityZielAusSchussbildDaten o)

@@ -209,77 +209,74 @@ namespace DAL
         #region private SQL-String Bildung für INSERT / UPDATE / DELETE
         private string BuildAddString(IEntityZielAusSchussbildGesamt o)
         {
-            string sRet = "";
             string sKomma = ", ";
 
-            string sSQLO ,sSQLT;
+            string sSQL ,sValues;
 
-            sSQLO = "Insert into " + sTabelle;
-            sSQLO += " (";
-            sSQLO += "AenderungUser" + sKomma;
-            sSQLO += "AenderungVersion" + sKomma;
-            sSQLO += "AenderungZeitpunkt" + sKomma;
-            sSQLO += "AnzEin" + sKomma;
-            sSQLO += "BildDateiName" + sKomma;
-            sSQLO += "DurchMit" + sKomma;
-            sSQLO += "DurchOhne" + sKomma;
-            sSQLO += "Haltepunkt" + sKomma;
-            sSQLO += "HaltX" + sKomma;
-            sSQLO += "HaltY" + sKomma;
-            sSQLO += "MinTeiler" + sKomma;
-            sSQLO += "RowGUID" + sKomma;
-            sSQLO += "SumMit" + sKomma;
-            sSQLO += "SumOhne" + sKomma;
-            sSQLO += "SumTeiler";
-            sSQLO += " )";
+            sSQL = "Insert into " + sTabelle;
+            sSQL += " (";
+            sSQL += "AenderungUser" + sKomma;
+            sSQL += "AenderungVersion" + sKomma;
+            sSQL += "AenderungZeitpunkt" + sKomma;
+            sSQL += "AnzEin" + sKomma;
+            sSQL += "BildDateiName" + sKomma;
+            sSQL += "DurchMit" + sKomma;
+            sSQL += "DurchOhne" + sKomma;
+            sSQL += "Haltepunkt" + sKomma;
+            sSQL += "HaltX" + sKomma;
+            sSQL += "HaltY" + sKomma;
+            sSQL += "MinTeiler" + sKomma;
+            sSQL += "RowGUID" + sKomma;
+            sSQL += "SumMit" + sKomma;
+            sSQL += "SumOhne" + sKomma;
+            sSQL += "SumTeiler";
+            sSQL += " )";
 
-            sSQLT = " VALUES (";
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne ) + sKomma;
-            sSQLT += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler );
-            sSQLT += " )";
+            sValues = " VALUES (";
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler );
+            sValues += " )";
 
-            sRet = sSQLO + sSQLT;
-
-            return sRet;
+            return sSQL + sValues;
         }
 
         private string BuildUpdateString(IEntityZielAusSchussbildGesamt o)
         {
             string sKomma = ", ";
-            string sSQLO;
+            string sSQL;
 
-            sSQLO = "UPDATE " + sTabelle + " SET ";
-            sSQLO += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser) + sKomma;
-            sSQLO += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
-            sSQLO += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt) + sKomma;
-            sSQLO += "AnzEin = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
-            sSQLO += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName) + sKomma;
-            sSQLO += "DurchMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit) + sKomma;
-            sSQLO += "DurchOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne) + sKomma;
-            sSQLO += "Haltepunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt) + sKomma;
-            sSQLO += "HaltX = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX) + sKomma;
-            sSQLO += "HaltY = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY) + sKomma;
-            sSQLO += "MinTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler) + sKomma;
-            sSQLO += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID) + sKomma;
-            sSQLO += "SumMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit) + sKomma;
-            sSQLO += "SumOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne) + sKomma;
-            sSQLO += "SumTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler);
-            sSQLO += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).ID;
+            sSQL = "UPDATE " + sTabelle + " SET ";
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt) + sKomma;
+            sSQL += "AnzEin = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
+            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName) + sKomma;
+            sSQL += "DurchMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit) + sKomma;
+            sSQL += "DurchOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne) + sKomma;
+            sSQL += "Haltepunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt) + sKomma;
+            sSQL += "HaltX = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX) + sKomma;
+            sSQL += "HaltY = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY) + sKomma;
+            sSQL += "MinTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID) + sKomma;
+            sSQL += "SumMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit) + sKomma;
+            sSQL += "SumOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne) + sKomma;
+            sSQL += "SumTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler);
+            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).ID;
 
-            return sSQLO;
+            return sSQL;
         }
 
         private string BuildDeleteString(IEntityZielAusSchussbildGesamt o)

@@ -149,39 +149,39 @@ namespace DAL
 		private string BuildAddString(IEntityZielAusSchussbildSchuetze o)
 		{
 			string sDelimiter = ", ";
-			string s, sL;
-			string sR = "Insert into " + sTabelle;
+			string sFields, sValues;
+			string sInsert = "Insert into " + sTabelle;
 			
-			s =" (";
-    s = s + "AenderungUser" + sDelimiter;
-    s = s + "AenderungVersion" + sDelimiter;
-    s = s + "AenderungZeitpunkt" + sDelimiter;
-    s = s + "BildDateiname" + sDelimiter;
-    s = s + "Disziplin" + sDelimiter;
-    s = s + "Klasse" + sDelimiter;
-    s = s + "Name" + sDelimiter;
-    s = s + "RowGUID" + sDelimiter;
-    s = s + "Startnr" + sDelimiter;
-    s = s + "Verein" + sDelimiter;
-    s = s + "Wettkampf";
-			s = s + " )";
+			sFields =" (";
+    sFields = sFields + "AenderungUser" + sDelimiter;
+    sFields = sFields + "AenderungVersion" + sDelimiter;
+    sFields = sFields + "AenderungZeitpunkt" + sDelimiter;
+    sFields = sFields + "BildDateiname" + sDelimiter;
+    sFields = sFields + "Disziplin" + sDelimiter;
+    sFields = sFields + "Klasse" + sDelimiter;
+    sFields = sFields + "Name" + sDelimiter;
+    sFields = sFields + "RowGUID" + sDelimiter;
+    sFields = sFields + "Startnr" + sDelimiter;
+    sFields = sFields + "Verein" + sDelimiter;
+    sFields = sFields + "Wettkampf";
+			sFields = sFields + " )";
 			
 			
-			sL = " VALUES (";
-			sL = sL + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.BildDateiname) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Klasse) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Name) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Startnr) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Verein) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Wettkampf);
-			sL =  sL + " )";
+			sValues = " VALUES (";
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.BildDateiname) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Klasse) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Name) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Startnr) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Verein) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Wettkampf);
+			sValues =  sValues + " )";
 			
-			return sR + s + sL;
+			return sInsert + sFields + sValues;
 		}
 		private string BuildUpdateString(IEntityZielAusSchussbildSchuetze o)
 		{

@@ -149,39 +149,39 @@ namespace DAL
 		private string BuildAddString(IEntityZielAusWettkampf o)
 		{
 			string sDelimiter = ", ";
-			string s, sL;
-			string sR = "Insert into " + sTabelle;
+			string sFields, sValues;
+			string sInsert = "Insert into " + sTabelle;
 			
-			s =" (";
-    s = s + "AenderungUser" + sDelimiter;
-    s = s + "AenderungVersion" + sDelimiter;
-    s = s + "AenderungZeitpunkt" + sDelimiter;
-    s = s + "Bez1" + sDelimiter;
-    s = s + "Bez2" + sDelimiter;
-    s = s + "Disziplin" + sDelimiter;
-    s = s + "ErgBez" + sDelimiter;
-    s = s + "LizName" + sDelimiter;
-    s = s + "Ort" + sDelimiter;
-    s = s + "RowGUID" + sDelimiter;
-    s = s + "WKErg";
-			s = s + " )";
+			sFields =" (";
+    sFields = sFields + "AenderungUser" + sDelimiter;
+    sFields = sFields + "AenderungVersion" + sDelimiter;
+    sFields = sFields + "AenderungZeitpunkt" + sDelimiter;
+    sFields = sFields + "Bez1" + sDelimiter;
+    sFields = sFields + "Bez2" + sDelimiter;
+    sFields = sFields + "Disziplin" + sDelimiter;
+    sFields = sFields + "ErgBez" + sDelimiter;
+    sFields = sFields + "LizName" + sDelimiter;
+    sFields = sFields + "Ort" + sDelimiter;
+    sFields = sFields + "RowGUID" + sDelimiter;
+    sFields = sFields + "WKErg";
+			sFields = sFields + " )";
 			
 			
-			sL = " VALUES (";
-			sL = sL + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Bez1) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Bez2) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.ErgBez) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.LizName) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.Ort) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
-			sL = sL + DBUtils.MakeSQLString(o.WKErg);
-			sL =  sL + " )";
+			sValues = " VALUES (";
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungUser) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungVersion) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Bez1) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Bez2) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Disziplin) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.ErgBez) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.LizName) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.Ort) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.RowGUID) + sDelimiter;
+			sValues = sValues + DBUtils.MakeSQLString(o.WKErg);
+			sValues =  sValues + " )";
 			
-			return sR + s + sL;
+			return sInsert + sFields + sValues;
 		}
 		private string BuildUpdateString(IEntityZielAusWettkampf o)
 		{
