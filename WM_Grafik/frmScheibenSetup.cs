@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using IEntity.Enums;
 
 namespace WM_Grafik
 {
@@ -116,19 +117,19 @@ namespace WM_Grafik
         {
             switch (value)
             {
-                case 1:
+                case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZ:
                     this.optFormKreuz.Checked = true;
                     break;
-                case 2:
+                case HALTEPUNKT_FORM.HALTEPUNKT_FORM_X:
                     this.optFormX.Checked = true;
                     break;
-                case 3:
+                case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREIS:
                     this.optFormKreis.Checked = true;
                     break;
-                case 4:
+                case HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZKREIS:
                     this.optFormKreisKreuz.Checked = true;
                     break;
-                case 5:
+                case HALTEPUNKT_FORM.HALTEPUNKT_FORM_FILLCIRCLE:
                     this.optFormSchuss.Checked = true;
                     break;
             }
@@ -140,11 +141,11 @@ namespace WM_Grafik
         private short GetFormHaltePunkt()
         {
             short iReturn = 0;
-            if (true == this.optFormKreuz.Checked) iReturn = 1;
-            if (true == this.optFormX.Checked) iReturn = 2;
-            if (true == this.optFormKreis.Checked) iReturn =3;
-            if (true == this.optFormKreisKreuz.Checked) iReturn = 4;
-            if (true == this.optFormSchuss.Checked) iReturn = 5;
+            if (true == this.optFormKreuz.Checked) iReturn = HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZ;
+            if (true == this.optFormX.Checked) iReturn = HALTEPUNKT_FORM.HALTEPUNKT_FORM_X;
+            if (true == this.optFormKreis.Checked) iReturn =HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREIS;
+            if (true == this.optFormKreisKreuz.Checked) iReturn = HALTEPUNKT_FORM.HALTEPUNKT_FORM_KREUZKREIS;
+            if (true == this.optFormSchuss.Checked) iReturn = HALTEPUNKT_FORM.HALTEPUNKT_FORM_FILLCIRCLE;
            return iReturn;
         }
         /// <summary>
@@ -244,11 +245,9 @@ namespace WM_Grafik
        
         private void picScheibe_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Graphics grSchuss = e.Graphics;
-
             // The Graphics from PaintEventArgs is only valid during this event, so it is handed to
             // the shared scheibe on every paint rather than kept.
-            this.scheibe.ScheibeGraphics = grSchuss;
+            this.scheibe.ScheibeGraphics = e.Graphics;
             scheibe.ScheibeZoom = this.sliderZoom.Value;
             scheibe.ScheibeID = _presenter.AktScheibenID;
             scheibe.ScheibeRectangle = this.picScheibe.ClientRectangle;

@@ -388,8 +388,8 @@ namespace WM_Grafik
             Infragistics.Win.UltraWinExplorerBar.UltraExplorerBarItem eintrag;
 
             int minItemID = 0;
-            DataTable scheiben = GetScheibenTabelleAlle();
-            foreach (DataRow rowScheibe in scheiben.Rows)
+            DataTable scheibenTabelle = GetScheibenTabelleAlle();
+            foreach (DataRow rowScheibe in scheibenTabelle.Rows)
             {
                 // Remembers the ID of the first row listed, which becomes the checked entry when
                 // the caller passes 0, so the bar still shows a selection after a delete or on
