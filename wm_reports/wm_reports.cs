@@ -66,18 +66,18 @@ namespace wm_reports
 			if (File.Exists(sDatabaseName))
 			{
 				// Dateien für Bilder in Access löschen
-				System.Collections.Generic.IList<IEntityZielAusSchussbildSchuetze> items3 = BLFactoryZielAuswertung.GetBLZielAusSchussbildSchuetze(sDatabaseName).GetListeItems("","");
-				foreach (IEntityZielAusSchussbildSchuetze item in items3)
+				System.Collections.Generic.IList<IEntityZielAusSchussbildSchuetze> aListeSchuetze = BLFactoryZielAuswertung.GetBLZielAusSchussbildSchuetze(sDatabaseName).GetListeItems("","");
+				foreach (IEntityZielAusSchussbildSchuetze item in aListeSchuetze)
 				{
 					if (File.Exists(item.BildDateiname))	File.Delete(item.BildDateiname);
 				}				
-				System.Collections.Generic.IList<IEntityZielAusSchussbildGesamt> items4 = BLFactoryZielAuswertung.GetBLZielAusSchussbildGesamt(sDatabaseName).GetListeItems("","");
-				foreach (IEntityZielAusSchussbildGesamt item in items4)
+				System.Collections.Generic.IList<IEntityZielAusSchussbildGesamt> aListeGesamt = BLFactoryZielAuswertung.GetBLZielAusSchussbildGesamt(sDatabaseName).GetListeItems("","");
+				foreach (IEntityZielAusSchussbildGesamt item in aListeGesamt)
 				{
 					if (File.Exists(item.BildDateiName))	File.Delete(item.BildDateiName);
 				}
-				System.Collections.Generic.IList<IEntityZielAusSchussbildDaten> items5 = BLFactoryZielAuswertung.GetBLZielAusSchussbildDaten(sDatabaseName).GetListeItems("","");
-				foreach (IEntityZielAusSchussbildDaten item in items5)
+				System.Collections.Generic.IList<IEntityZielAusSchussbildDaten> aListeDaten = BLFactoryZielAuswertung.GetBLZielAusSchussbildDaten(sDatabaseName).GetListeItems("","");
+				foreach (IEntityZielAusSchussbildDaten item in aListeDaten)
 				{
 					if (File.Exists(item.BildDateiName))	File.Delete(item.BildDateiName);
 				}

@@ -22,7 +22,7 @@ namespace wm_reports.Forms
 		private System.ComponentModel.IContainer components = null;
 
 		private string sFileNameReport = "";
-		private string sFilenameDateBase = "";
+		private string sFileNameDatabase = "";
 		private CrystalDecisions.CrystalReports.Engine.ReportDocument reportDocument;
 		private readonly ConnectionInfo connectionInfo = new ConnectionInfo();
 		private frmReportPresenter _presenter;
@@ -101,7 +101,7 @@ namespace wm_reports.Forms
 			// Required for Windows Form Designer support
 			//
 			sFileNameReport = sReportname;
-			sFilenameDateBase = sDatabaseName;
+			sFileNameDatabase = sDatabaseName;
 			InitializeComponent();
 			initControls();
 			crystalReportViewer1.RefreshReport();
@@ -121,7 +121,7 @@ namespace wm_reports.Forms
 			// The engine opens a temporary copy, so the .rpt file itself is not held open.
 			reportDocument.Load(sFileNameReport, OpenReportMethod.OpenReportByTempCopy);
 			// Specify necessary connection properties				
-			connectionInfo.DatabaseName = sFilenameDateBase;
+			connectionInfo.DatabaseName = sFileNameDatabase;
 			// The connection must be applied before ReportSource is set, so the viewer reads the
 			// given data file.
 			_presenter.InitReportDaten(reportDocument, connectionInfo);
@@ -151,11 +151,11 @@ namespace wm_reports.Forms
 		{
 			get
 			{
-				return sFilenameDateBase;
+				return sFileNameDatabase;
 			}
 			set
 			{
-				sFilenameDateBase = value;
+				sFileNameDatabase = value;
 			}
 		}
 
