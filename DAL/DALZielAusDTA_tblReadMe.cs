@@ -223,11 +223,11 @@ namespace DAL
             sSQL += " )";
 
             sValues = " VALUES (";
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID );
+            sValues += DBUtils.MakeSQLString(o.AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.Readtext ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.RowGUID );
             sValues += " )";
 
             return sSQL + sValues;
@@ -239,12 +239,12 @@ namespace DAL
             string sSQL;
 
             sSQL = "UPDATE " + sTabelle + " SET ";
-            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungUser) + sKomma;
-            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungVersion) + sKomma;
-            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).AenderungZeitpunkt) + sKomma;
-            sSQL += "Readtext = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).Readtext) + sKomma;
-            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).RowGUID);
-            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+            sSQL += "Readtext = " + DBUtils.MakeSQLString(o.Readtext) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID);
+            sSQL += " WHERE ID = " + o.ID;
 
             return sSQL;
         }
@@ -253,8 +253,8 @@ namespace DAL
         {
             string sRet = "";
 
-            if(((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID > 0)
-                sRet = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusDTA_tblReadMeBase)o).ID;
+            if(o.ID > 0)
+                sRet = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
 
             return sRet;
         }

@@ -576,7 +576,7 @@ namespace DAL
 			sSQL += "WKErg = " + Common.DBUtils.MakeSQLString(oBase.WKErg);
 			// The row is selected only by ID. If no row has this ID, the statement changes nothing
 			// and no error is raised at this level.
-			sSQL += " WHERE ID = "+((IEntity.Base.IEntityZielAusErgebnisseSchuetzenBase)o).ID;
+			sSQL += " WHERE ID = "+oBase.ID;
 
 			return sSQL;
 		}
@@ -588,8 +588,8 @@ namespace DAL
 		private string BuildDeleteString(IEntityZielAusErgebnisseSchuetzen o)
 		{
 			string sSQL = "";
-			if (((IEntity.Base.IEntityZielAusErgebnisseSchuetzenBase)o).ID > 0)
-				sSQL = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusErgebnisseSchuetzenBase)o).ID;
+			if (o.ID > 0)
+				sSQL = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
 
 			return sSQL;
 		}

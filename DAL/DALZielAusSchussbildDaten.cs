@@ -230,18 +230,18 @@ namespace DAL
             sSQL += " )";
 
             sValues = " VALUES (";
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y );
+            sValues += DBUtils.MakeSQLString(o.AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.BildDateiName ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.IDGesamt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.RingMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.RingOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.RowGUID ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.Schuss ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.Teiler ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.X ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.Y );
             sValues += " )";
 
             return sSQL + sValues;
@@ -253,19 +253,19 @@ namespace DAL
             string sSQL;
 
             sSQL = "UPDATE " + sTabelle + " SET ";
-            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungUser) + sKomma;
-            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungVersion) + sKomma;
-            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).AenderungZeitpunkt) + sKomma;
-            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).BildDateiName) + sKomma;
-            sSQL += "IDGesamt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).IDGesamt) + sKomma;
-            sSQL += "RingMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingMit) + sKomma;
-            sSQL += "RingOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RingOhne) + sKomma;
-            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).RowGUID) + sKomma;
-            sSQL += "Schuss = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Schuss) + sKomma;
-            sSQL += "Teiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Teiler) + sKomma;
-            sSQL += "X = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).X) + sKomma;
-            sSQL += "Y = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).Y);
-            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(o.BildDateiName) + sKomma;
+            sSQL += "IDGesamt = " + DBUtils.MakeSQLString(o.IDGesamt) + sKomma;
+            sSQL += "RingMit = " + DBUtils.MakeSQLString(o.RingMit) + sKomma;
+            sSQL += "RingOhne = " + DBUtils.MakeSQLString(o.RingOhne) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
+            sSQL += "Schuss = " + DBUtils.MakeSQLString(o.Schuss) + sKomma;
+            sSQL += "Teiler = " + DBUtils.MakeSQLString(o.Teiler) + sKomma;
+            sSQL += "X = " + DBUtils.MakeSQLString(o.X) + sKomma;
+            sSQL += "Y = " + DBUtils.MakeSQLString(o.Y);
+            sSQL += " WHERE ID = " + o.ID;
 
             return sSQL;
         }
@@ -274,8 +274,8 @@ namespace DAL
         {
             string sRet = "";
 
-            if(((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID > 0)
-                sRet = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildDatenBase)o).ID;
+            if(o.ID > 0)
+                sRet = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
 
             return sRet;
         }

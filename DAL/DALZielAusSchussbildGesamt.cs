@@ -233,21 +233,21 @@ namespace DAL
             sSQL += " )";
 
             sValues = " VALUES (";
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne ) + sKomma;
-            sValues += DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler );
+            sValues += DBUtils.MakeSQLString(o.AenderungUser ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AenderungZeitpunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.AnzEin) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.BildDateiName ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.DurchMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.DurchOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.Haltepunkt ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.HaltX ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.HaltY ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.MinTeiler ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.RowGUID ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.SumMit ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.SumOhne ) + sKomma;
+            sValues += DBUtils.MakeSQLString(o.SumTeiler );
             sValues += " )";
 
             return sSQL + sValues;
@@ -259,22 +259,22 @@ namespace DAL
             string sSQL;
 
             sSQL = "UPDATE " + sTabelle + " SET ";
-            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungUser) + sKomma;
-            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungVersion) + sKomma;
-            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AenderungZeitpunkt) + sKomma;
-            sSQL += "AnzEin = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).AnzEin) + sKomma;
-            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).BildDateiName) + sKomma;
-            sSQL += "DurchMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchMit) + sKomma;
-            sSQL += "DurchOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).DurchOhne) + sKomma;
-            sSQL += "Haltepunkt = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).Haltepunkt) + sKomma;
-            sSQL += "HaltX = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltX) + sKomma;
-            sSQL += "HaltY = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).HaltY) + sKomma;
-            sSQL += "MinTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).MinTeiler) + sKomma;
-            sSQL += "RowGUID = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).RowGUID) + sKomma;
-            sSQL += "SumMit = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumMit) + sKomma;
-            sSQL += "SumOhne = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumOhne) + sKomma;
-            sSQL += "SumTeiler = " + DBUtils.MakeSQLString(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).SumTeiler);
-            sSQL += " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).ID;
+            sSQL += "AenderungUser = " + DBUtils.MakeSQLString(o.AenderungUser) + sKomma;
+            sSQL += "AenderungVersion = " + DBUtils.MakeSQLString(o.AenderungVersion) + sKomma;
+            sSQL += "AenderungZeitpunkt = " + DBUtils.MakeSQLString(o.AenderungZeitpunkt) + sKomma;
+            sSQL += "AnzEin = " + DBUtils.MakeSQLString(o.AnzEin) + sKomma;
+            sSQL += "BildDateiName = " + DBUtils.MakeSQLString(o.BildDateiName) + sKomma;
+            sSQL += "DurchMit = " + DBUtils.MakeSQLString(o.DurchMit) + sKomma;
+            sSQL += "DurchOhne = " + DBUtils.MakeSQLString(o.DurchOhne) + sKomma;
+            sSQL += "Haltepunkt = " + DBUtils.MakeSQLString(o.Haltepunkt) + sKomma;
+            sSQL += "HaltX = " + DBUtils.MakeSQLString(o.HaltX) + sKomma;
+            sSQL += "HaltY = " + DBUtils.MakeSQLString(o.HaltY) + sKomma;
+            sSQL += "MinTeiler = " + DBUtils.MakeSQLString(o.MinTeiler) + sKomma;
+            sSQL += "RowGUID = " + DBUtils.MakeSQLString(o.RowGUID) + sKomma;
+            sSQL += "SumMit = " + DBUtils.MakeSQLString(o.SumMit) + sKomma;
+            sSQL += "SumOhne = " + DBUtils.MakeSQLString(o.SumOhne) + sKomma;
+            sSQL += "SumTeiler = " + DBUtils.MakeSQLString(o.SumTeiler);
+            sSQL += " WHERE ID = " + o.ID;
 
             return sSQL;
         }
@@ -283,8 +283,8 @@ namespace DAL
         {
             string sRet = "";
 
-            if(((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).ID > 0)
-                sRet = "Delete from " + sTabelle + " WHERE ID = " + ((IEntity.Base.IEntityZielAusSchussbildGesamtBase)o).ID;
+            if(o.ID > 0)
+                sRet = "Delete from " + sTabelle + " WHERE ID = " + o.ID;
 
             return sRet;
         }
