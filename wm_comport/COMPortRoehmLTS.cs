@@ -275,23 +275,23 @@ namespace wm_comport
                             // log as well.
                             WriteProtokollDatei (data);
                         }
-                        int correctFlag = 0;
-                        if (data[0] == 0x00) correctFlag++;
-                        if (data[1] == 0xFE) correctFlag++;
-                        if (data[2] == 0xFE) correctFlag++;
-                        if (data[3] == 0xFE) correctFlag++;
-                        if (data[4] == 0xFE) correctFlag++;
-                        if (data[5] == 0xFE) correctFlag++;
-                        if (data[6] == 0x00) correctFlag++;
+                        int anzahlStartBytes = 0;
+                        if (data[0] == 0x00) anzahlStartBytes++;
+                        if (data[1] == 0xFE) anzahlStartBytes++;
+                        if (data[2] == 0xFE) anzahlStartBytes++;
+                        if (data[3] == 0xFE) anzahlStartBytes++;
+                        if (data[4] == 0xFE) anzahlStartBytes++;
+                        if (data[5] == 0xFE) anzahlStartBytes++;
+                        if (data[6] == 0x00) anzahlStartBytes++;
 
                         // All seven start bytes must match; a record with any mismatch is dropped
                         // without notice.
-                        if (correctFlag == 7)
+                        if (anzahlStartBytes == 7)
                         {
                             // RoehmSchuss receives the whole 35-byte list, including the start
                             // sequence, plus the logging flag.
-                            RoehmSchuss ss = new RoehmSchuss (data,_protokoll);
-                            string sOutPut = ss.StringDaten;
+                            RoehmSchuss schuss = new RoehmSchuss (data,_protokoll);
+                            string sOutPut = schuss.StringDaten;
                             if (OnNewDatenHandler != null)
                             {
                                 this.OnNewDatenHandler (sender, e, sOutPut);
@@ -326,26 +326,26 @@ namespace wm_comport
             return SerialPort.GetPortNames ();
         }
         //===================================================
-        private void WriteProtokollDatei (IList<uint> cc)
+        private void WriteProtokollDatei (IList<uint> comDaten)
         {
-            String tt = "";
+            String sHexWerte = "";
             const string TRENNER = ",";
-            tt = "";
-            foreach (uint item in cc)
+            sHexWerte = "";
+            foreach (uint item in comDaten)
             {
                 // Each byte is written as hexadecimal without padding, followed by a comma; for
                 // example 0, 254 and 10 become "0x0,0xFE,0xA,".
-                tt = tt + "0x" + item.ToString ("X") + TRENNER;
+                sHexWerte = sHexWerte + "0x" + item.ToString ("X") + TRENNER;
             }
-            String sPF;
-            sPF = Environment.GetFolderPath (Environment.SpecialFolder.Personal) + "\\RoehmLTS-Input.txt";
+            String sProtokollDatei;
+            sProtokollDatei = Environment.GetFolderPath (Environment.SpecialFolder.Personal) + "\\RoehmLTS-Input.txt";
 
             // This overwrites the previous path, so the log always goes to COM-Input.txt in the
             // configured data folder.
-            sPF = Common.ProgramSettings.Instance.DatenPfad + "\\COM-Input.txt";
-            String sInhalt = "Roehm-LTS " + DateTime.Now.ToString () + "\t\t;" + tt;
+            sProtokollDatei = Common.ProgramSettings.Instance.DatenPfad + "\\COM-Input.txt";
+            String sInhalt = "Roehm-LTS " + DateTime.Now.ToString () + "\t\t;" + sHexWerte;
             // AppendText creates the file if it does not exist and adds one line for each record.
-            StreamWriter sw = System.IO.File.AppendText (sPF);
+            StreamWriter sw = System.IO.File.AppendText (sProtokollDatei);
             sw.WriteLine (sInhalt);
             sw.Close ();
         }
