@@ -158,7 +158,7 @@ namespace WM_Grafik {
             }
             backgroundBmp.MakeTransparent(helpColor);
             // The bitmap is the same size as the rectangle and is drawn unscaled at the origin.
-            // Its pixels therefore line up with the shadow and holes drawn directly on _e.
+            // Its pixels therefore line up with the shadow and holes drawn directly on _graphics.
             _graphics.DrawImageUnscaled(backgroundBmp, 0, 0);
             backgroundBmp.Dispose();
         }
